@@ -1,0 +1,20 @@
+namespace ConverterApi {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:converter")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public class ConverterAgentInternalVmSpec : ConverterAgentInternalStaticComputerSpec {
+        
+        private string snapshotIdField;
+        
+        public string snapshotId {
+            get {
+                return this.snapshotIdField;
+            }
+            set {
+                this.snapshotIdField = value;
+            }
+        }
+    }
+}

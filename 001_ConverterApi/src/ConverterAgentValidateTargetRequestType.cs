@@ -1,0 +1,48 @@
+using System;
+using System.Web.Services;
+using System.Web.Services.Protocols;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+namespace ConverterApi {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:converter")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Serializable()]
+    public class ConverterAgentValidateTargetRequestType {
+        
+        private ManagedObjectReference _thisField;
+        
+        private ConverterComputerSpec sourceField;
+        
+        private ConverterTargetVmSpec targetField;
+        
+        public ManagedObjectReference _this {
+            get {
+                return this._thisField;
+            }
+            set {
+                this._thisField = value;
+            }
+        }
+        
+        public ConverterComputerSpec source {
+            get {
+                return this.sourceField;
+            }
+            set {
+                this.sourceField = value;
+            }
+        }
+        
+        public ConverterTargetVmSpec target {
+            get {
+                return this.targetField;
+            }
+            set {
+                this.targetField = value;
+            }
+        }
+    }
+}

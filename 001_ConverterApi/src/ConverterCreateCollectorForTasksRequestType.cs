@@ -1,0 +1,33 @@
+using System.Xml.Serialization;
+namespace ConverterApi {
+
+[System.SerializableAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:converter")]
+public partial class ConverterCreateCollectorForTasksRequestType {
+    
+    private ManagedObjectReference _thisField;
+    
+    private ConverterTaskFilterSpec filterField;
+    
+    public ManagedObjectReference _this {
+        get {
+            return this._thisField;
+        }
+        set {
+            this._thisField = value;
+        }
+    }
+    
+    public ConverterTaskFilterSpec filter {
+        get {
+            return this.filterField;
+        }
+        set {
+            this.filterField = value;
+        }
+    }
+}
+}

@@ -1,0 +1,33 @@
+using System.Xml.Serialization;
+namespace ConverterApi {
+
+[System.SerializableAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:converter")]
+public partial class ConverterServerContentVcServerInfo : DynamicData {
+    
+    private string urlField;
+    
+    private string serverThumbprintField;
+    
+    public string url {
+        get {
+            return this.urlField;
+        }
+        set {
+            this.urlField = value;
+        }
+    }
+    
+    public string serverThumbprint {
+        get {
+            return this.serverThumbprintField;
+        }
+        set {
+            this.serverThumbprintField = value;
+        }
+    }
+}
+}

@@ -1,0 +1,32 @@
+using System.Xml.Serialization;
+namespace ConverterApi {
+[System.SerializableAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:converter")]
+public partial class ConverterSetMaxTaskRequestType {
+    
+    private ManagedObjectReference _thisField;
+    
+    private int maxTaskField;
+    
+    public ManagedObjectReference _this {
+        get {
+            return this._thisField;
+        }
+        set {
+            this._thisField = value;
+        }
+    }
+    
+    public int maxTask {
+        get {
+            return this.maxTaskField;
+        }
+        set {
+            this.maxTaskField = value;
+        }
+    }
+}
+}
