@@ -1,4 +1,5 @@
 namespace ConverterApi {
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ConverterAgentInternalLiveComputerSpec))]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:converter")]

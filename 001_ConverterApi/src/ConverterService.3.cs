@@ -86,11 +86,11 @@ namespace ConverterApi {
         /// handler is attached at that moment, the outcome is dropped, including any error.
         /// </summary>
         private void OnDestroyPropertyFilterOperationCompleted(object arg) {
-            if ((this.DestroyPropertyFilterCompleted != null)) {
+            if ((this.DestroyPropertyFilterCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A void operation has no result, so only error, cancellation and user state are
                 // forwarded.
-                this.DestroyPropertyFilterCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DestroyPropertyFilterCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -153,9 +153,9 @@ namespace ConverterApi {
         /// behaves when Error is set.
         /// </summary>
         private void OnCreateFilterOperationCompleted(object arg) {
-            if ((this.CreateFilterCompleted != null)) {
+            if ((this.CreateFilterCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreateFilterCompleted(this, new CreateFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateFilterCompletedEvent(this, new CreateFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -209,9 +209,9 @@ namespace ConverterApi {
         }
         
         private void OnRetrievePropertiesOperationCompleted(object arg) {
-            if ((this.RetrievePropertiesCompleted != null)) {
+            if ((this.RetrievePropertiesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RetrievePropertiesCompleted(this, new RetrievePropertiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RetrievePropertiesCompletedEvent(this, new RetrievePropertiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -261,9 +261,9 @@ namespace ConverterApi {
         }
         
         private void OnCheckForUpdatesOperationCompleted(object arg) {
-            if ((this.CheckForUpdatesCompleted != null)) {
+            if ((this.CheckForUpdatesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CheckForUpdatesCompleted(this, new CheckForUpdatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckForUpdatesCompletedEvent(this, new CheckForUpdatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -320,9 +320,9 @@ namespace ConverterApi {
         /// context has to still be alive and pumping.
         /// </summary>
         private void OnWaitForUpdatesOperationCompleted(object arg) {
-            if ((this.WaitForUpdatesCompleted != null)) {
+            if ((this.WaitForUpdatesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.WaitForUpdatesCompleted(this, new WaitForUpdatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WaitForUpdatesCompletedEvent(this, new WaitForUpdatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -363,9 +363,9 @@ namespace ConverterApi {
         }
         
         private void OnCancelWaitForUpdatesOperationCompleted(object arg) {
-            if ((this.CancelWaitForUpdatesCompleted != null)) {
+            if ((this.CancelWaitForUpdatesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CancelWaitForUpdatesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CancelWaitForUpdatesCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -418,9 +418,9 @@ namespace ConverterApi {
         }
         
         private void OnWaitForUpdatesExOperationCompleted(object arg) {
-            if ((this.WaitForUpdatesExCompleted != null)) {
+            if ((this.WaitForUpdatesExCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.WaitForUpdatesExCompleted(this, new WaitForUpdatesExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WaitForUpdatesExCompletedEvent(this, new WaitForUpdatesExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -473,9 +473,9 @@ namespace ConverterApi {
         }
         
         private void OnRetrievePropertiesExOperationCompleted(object arg) {
-            if ((this.RetrievePropertiesExCompleted != null)) {
+            if ((this.RetrievePropertiesExCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RetrievePropertiesExCompleted(this, new RetrievePropertiesExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RetrievePropertiesExCompletedEvent(this, new RetrievePropertiesExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -521,9 +521,9 @@ namespace ConverterApi {
         }
         
         private void OnContinueRetrievePropertiesExOperationCompleted(object arg) {
-            if ((this.ContinueRetrievePropertiesExCompleted != null)) {
+            if ((this.ContinueRetrievePropertiesExCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ContinueRetrievePropertiesExCompleted(this, new ContinueRetrievePropertiesExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ContinueRetrievePropertiesExCompletedEvent(this, new ContinueRetrievePropertiesExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -565,9 +565,9 @@ namespace ConverterApi {
         }
         
         private void OnCancelRetrievePropertiesExOperationCompleted(object arg) {
-            if ((this.CancelRetrievePropertiesExCompleted != null)) {
+            if ((this.CancelRetrievePropertiesExCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CancelRetrievePropertiesExCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CancelRetrievePropertiesExCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -610,9 +610,9 @@ namespace ConverterApi {
         }
         
         private void OnCreatePropertyCollectorOperationCompleted(object arg) {
-            if ((this.CreatePropertyCollectorCompleted != null)) {
+            if ((this.CreatePropertyCollectorCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreatePropertyCollectorCompleted(this, new CreatePropertyCollectorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreatePropertyCollectorCompletedEvent(this, new CreatePropertyCollectorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -30,15 +30,15 @@ namespace ConverterApi {
         }
         
         private void OnDestroyPropertyCollectorOperationCompleted(object arg) {
-            // When m is null the completion is dropped, including any Error. A caller who
+            // When DestroyPropertyCollectorCompletedEvent is null the completion is dropped, including any Error. A caller who
             // subscribes after starting the call, or never subscribes, never sees a failure.
-            if ((this.m != null)) {
+            if ((this.DestroyPropertyCollectorCompletedEvent != null)) {
                 // InvokeAsync always hands its completion callback an InvokeCompletedEventArgs, so
                 // this cast holds for every callback it posts.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Void operations report only Error, Cancelled and UserState, because there is no
                 // result to carry.
-                this.m(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DestroyPropertyCollectorCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -102,12 +102,12 @@ namespace ConverterApi {
         }
         
         private void OnConverterGenerateTaskLogBundleOperationCompleted(object arg) {
-            // When n is null the returned bundle info and any error are discarded.
-            if ((this.n != null)) {
+            // When ConverterGenerateTaskLogBundleCompletedEvent is null the returned bundle info and any error are discarded.
+            if ((this.ConverterGenerateTaskLogBundleCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed through unchanged. The event args cast it when the caller
                 // reads the result, and reading it after an error rethrows that error.
-                this.n(this, new ConverterGenerateTaskLogBundleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterGenerateTaskLogBundleCompletedEvent(this, new ConverterGenerateTaskLogBundleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -145,10 +145,10 @@ namespace ConverterApi {
         }
         
         private void OnConverterGenerateLogBundleOperationCompleted(object arg) {
-            // When o is null the completion is dropped, including any error.
-            if ((this.o != null)) {
+            // When ConverterGenerateLogBundleCompletedEvent is null the completion is dropped, including any error.
+            if ((this.ConverterGenerateLogBundleCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.o(this, new ConverterGenerateLogBundleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterGenerateLogBundleCompletedEvent(this, new ConverterGenerateLogBundleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -204,10 +204,10 @@ namespace ConverterApi {
         }
         
         private void OnConverterRetrieveTaskLogBundleOperationCompleted(object arg) {
-            // When p is null the page data is dropped.
-            if ((this.p != null)) {
+            // When ConverterRetrieveTaskLogBundleCompletedEvent is null the page data is dropped.
+            if ((this.ConverterRetrieveTaskLogBundleCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.p(this, new ConverterRetrieveTaskLogBundleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterRetrieveTaskLogBundleCompletedEvent(this, new ConverterRetrieveTaskLogBundleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -245,10 +245,10 @@ namespace ConverterApi {
         }
         
         private void OnConverterRetrieveTaskLogBundleUrlOperationCompleted(object arg) {
-            // When q is null the returned string and any error are dropped.
-            if ((this.q != null)) {
+            // When ConverterRetrieveTaskLogBundleUrlCompletedEvent is null the returned string and any error are dropped.
+            if ((this.ConverterRetrieveTaskLogBundleUrlCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.q(this, new ConverterRetrieveTaskLogBundleUrlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterRetrieveTaskLogBundleUrlCompletedEvent(this, new ConverterRetrieveTaskLogBundleUrlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -292,10 +292,10 @@ namespace ConverterApi {
         }
         
         private void OnConverterDeleteTaskLogBundleOperationCompleted(object arg) {
-            // When r is null a failed delete is dropped without notice.
-            if ((this.r != null)) {
+            // When ConverterDeleteTaskLogBundleCompletedEvent is null a failed delete is dropped without notice.
+            if ((this.ConverterDeleteTaskLogBundleCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.r(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterDeleteTaskLogBundleCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -337,10 +337,10 @@ namespace ConverterApi {
         }
         
         private void OnConverterSetCollectorPageSizeOperationCompleted(object arg) {
-            // When s is null the completion is dropped, including any error.
-            if ((this.s != null)) {
+            // When ConverterSetCollectorPageSizeCompletedEvent is null the completion is dropped, including any error.
+            if ((this.ConverterSetCollectorPageSizeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.s(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterSetCollectorPageSizeCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -380,10 +380,10 @@ namespace ConverterApi {
         }
         
         private void OnConverterRewindCollectorOperationCompleted(object arg) {
-            // When t is null the completion is dropped, including any error.
-            if ((this.t != null)) {
+            // When ConverterRewindCollectorCompletedEvent is null the completion is dropped, including any error.
+            if ((this.ConverterRewindCollectorCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.t(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterRewindCollectorCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -417,10 +417,10 @@ namespace ConverterApi {
         }
         
         private void OnConverterResetCollectorOperationCompleted(object arg) {
-            // When u is null the completion is dropped, including any error.
-            if ((this.u != null)) {
+            // When ConverterResetCollectorCompletedEvent is null the completion is dropped, including any error.
+            if ((this.ConverterResetCollectorCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.u(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterResetCollectorCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -456,10 +456,10 @@ namespace ConverterApi {
         }
         
         private void OnConverterDestroyCollectorOperationCompleted(object arg) {
-            // When v is null a failed destroy is dropped without notice.
-            if ((this.v != null)) {
+            // When ConverterDestroyCollectorCompletedEvent is null a failed destroy is dropped without notice.
+            if ((this.ConverterDestroyCollectorCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.v(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterDestroyCollectorCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -497,10 +497,10 @@ namespace ConverterApi {
         }
         
         private void OnConverterValidateAgentAvailabilityOperationCompleted(object arg) {
-            // When w is null the availability result and any error are dropped.
-            if ((this.w != null)) {
+            // When ConverterValidateAgentAvailabilityCompletedEvent is null the availability result and any error are dropped.
+            if ((this.ConverterValidateAgentAvailabilityCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.w(this, new ConverterValidateAgentAvailabilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterValidateAgentAvailabilityCompletedEvent(this, new ConverterValidateAgentAvailabilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -538,10 +538,10 @@ namespace ConverterApi {
         }
         
         private void OnConverterQueryOperationCompleted(object arg) {
-            // When z is null the computer info and any error are dropped.
-            if ((this.z != null)) {
+            // When ConverterQueryCompletedEvent is null the computer info and any error are dropped.
+            if ((this.ConverterQueryCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.z(this, new ConverterQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterQueryCompletedEvent(this, new ConverterQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -579,10 +579,10 @@ namespace ConverterApi {
         }
         
         private void OnConverterQueryHyperVInventoryOperationCompleted(object arg) {
-            // When aa is null the inventory and any error are dropped.
-            if ((this.aa != null)) {
+            // When ConverterQueryHyperVInventoryCompletedEvent is null the inventory and any error are dropped.
+            if ((this.ConverterQueryHyperVInventoryCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aa(this, new ConverterQueryHyperVInventoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterQueryHyperVInventoryCompletedEvent(this, new ConverterQueryHyperVInventoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

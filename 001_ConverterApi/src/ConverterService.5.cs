@@ -8,11 +8,6 @@ namespace ConverterApi {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ConverterBinding", Namespace="urn:converter")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="ConverterSDKStub.XmlSerializers")]
     public partial class ConverterService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
@@ -27,9 +22,9 @@ namespace ConverterApi {
         }
         
         private void OnConverterValidateParamsOperationCompleted(object arg) {
-            if ((this.ConverterValidateParamsCompleted != null)) {
+            if ((this.ConverterValidateParamsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ConverterValidateParamsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterValidateParamsCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -78,9 +73,9 @@ namespace ConverterApi {
         }
         
         private void OnConverterValidateTargetStorageParamsOperationCompleted(object arg) {
-            if ((this.ConverterValidateTargetStorageParamsCompleted != null)) {
+            if ((this.ConverterValidateTargetStorageParamsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ConverterValidateTargetStorageParamsCompleted(this, new ConverterValidateTargetStorageParamsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterValidateTargetStorageParamsCompletedEvent(this, new ConverterValidateTargetStorageParamsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -123,9 +118,9 @@ namespace ConverterApi {
         }
         
         private void OnConverterValidateTargetOperationCompleted(object arg) {
-            if ((this.ConverterValidateTargetCompleted != null)) {
+            if ((this.ConverterValidateTargetCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ConverterValidateTargetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterValidateTargetCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -171,9 +166,9 @@ namespace ConverterApi {
         }
         
         private void OnConverterValidateTargetAndGetDefaultsOperationCompleted(object arg) {
-            if ((this.ConverterValidateTargetAndGetDefaultsCompleted != null)) {
+            if ((this.ConverterValidateTargetAndGetDefaultsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ConverterValidateTargetAndGetDefaultsCompleted(this, new ConverterValidateTargetAndGetDefaultsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterValidateTargetAndGetDefaultsCompletedEvent(this, new ConverterValidateTargetAndGetDefaultsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -216,9 +211,9 @@ namespace ConverterApi {
         }
         
         private void OnConverterGetVMReconfigurationDefaultsOperationCompleted(object arg) {
-            if ((this.ConverterGetVMReconfigurationDefaultsCompleted != null)) {
+            if ((this.ConverterGetVMReconfigurationDefaultsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ConverterGetVMReconfigurationDefaultsCompleted(this, new ConverterGetVMReconfigurationDefaultsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterGetVMReconfigurationDefaultsCompletedEvent(this, new ConverterGetVMReconfigurationDefaultsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -258,9 +253,9 @@ namespace ConverterApi {
         }
         
         private void OnConverterGetSupportedConversionSourcesOperationCompleted(object arg) {
-            if ((this.ConverterGetSupportedConversionSourcesCompleted != null)) {
+            if ((this.ConverterGetSupportedConversionSourcesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ConverterGetSupportedConversionSourcesCompleted(this, new ConverterGetSupportedConversionSourcesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterGetSupportedConversionSourcesCompletedEvent(this, new ConverterGetSupportedConversionSourcesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -1,9 +1,4 @@
 namespace ConverterApi {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ConverterBinding", Namespace="urn:converter")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="ConverterSDKStub.XmlSerializers")]
     public partial class ConverterService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public void ConverterLoginExtensionAsync(ManagedObjectReference _this, string userName, string password, string locale) {

@@ -36,13 +36,13 @@ namespace ConverterApi {
         /// are dropped without trace.
         /// </summary>
         private void OnConverterAgentReconfig_TaskOperationCompleted(object arg) {
-            if ((this.bb != null)) {
+            if ((this.ConverterAgentReconfig_TaskCompleted != null)) {
                 // The cast holds because InvokeAsync always hands its completion callback an
                 // InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through as they are. When
                 // Error is set, the Results array is not a valid reply.
-                this.bb(this, new ConverterAgentReconfig_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterAgentReconfig_TaskCompleted(this, new ConverterAgentReconfig_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -110,10 +110,10 @@ namespace ConverterApi {
         }
         
         private void OnConverterAgentCustomize_TaskOperationCompleted(object arg) {
-            // With bc null, the reply is discarded.
-            if ((this.bc != null)) {
+            // With ConverterAgentCustomize_TaskCompleted null, the reply is discarded.
+            if ((this.ConverterAgentCustomize_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bc(this, new ConverterAgentCustomize_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterAgentCustomize_TaskCompleted(this, new ConverterAgentCustomize_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -160,11 +160,11 @@ namespace ConverterApi {
         }
         
         private void OnConverterAgentValidateTargetOperationCompleted(object arg) {
-            if ((this.bd != null)) {
+            if ((this.ConverterAgentValidateTargetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A void operation has no Results, so the plain AsyncCompletedEventArgs is enough.
                 // Callers must check Error to tell success from failure.
-                this.bd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterAgentValidateTargetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -213,9 +213,9 @@ namespace ConverterApi {
         }
         
         private void OnConverterAgentConvert_TaskOperationCompleted(object arg) {
-            if ((this.be != null)) {
+            if ((this.ConverterAgentConvert_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.be(this, new ConverterAgentConvert_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterAgentConvert_TaskCompleted(this, new ConverterAgentConvert_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -271,11 +271,11 @@ namespace ConverterApi {
         }
         
         private void OnConverterAgentEstimateTimeToCompleteOperationCompleted(object arg) {
-            if ((this.bf != null)) {
+            if ((this.ConverterAgentEstimateTimeToCompleteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The event args wrap the two-element Results array as received, including the
                 // Specified flag.
-                this.bf(this, new ConverterAgentEstimateTimeToCompleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterAgentEstimateTimeToCompleteCompleted(this, new ConverterAgentEstimateTimeToCompleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -324,9 +324,9 @@ namespace ConverterApi {
         }
         
         private void OnConverterAgentPassDiskTicketsOperationCompleted(object arg) {
-            if ((this.bg != null)) {
+            if ((this.ConverterAgentPassDiskTicketsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterAgentPassDiskTicketsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -372,9 +372,9 @@ namespace ConverterApi {
         }
         
         private void OnConverterAgentSysimgbaseSetResponseOperationCompleted(object arg) {
-            if ((this.bh != null)) {
+            if ((this.ConverterAgentSysimgbaseSetResponseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterAgentSysimgbaseSetResponseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -420,9 +420,9 @@ namespace ConverterApi {
         }
         
         private void OnConverterHelperConvert_TaskOperationCompleted(object arg) {
-            if ((this.bi != null)) {
+            if ((this.ConverterHelperConvert_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bi(this, new ConverterHelperConvert_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterHelperConvert_TaskCompleted(this, new ConverterHelperConvert_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -459,9 +459,9 @@ namespace ConverterApi {
         }
         
         private void OnConverterHelperRetrieveServiceContentOperationCompleted(object arg) {
-            if ((this.bj != null)) {
+            if ((this.ConverterHelperRetrieveServiceContentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bj(this, new ConverterHelperRetrieveServiceContentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterHelperRetrieveServiceContentCompleted(this, new ConverterHelperRetrieveServiceContentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -497,9 +497,9 @@ namespace ConverterApi {
         }
         
         private void OnConverterHelperLoginOperationCompleted(object arg) {
-            if ((this.bk != null)) {
+            if ((this.ConverterHelperLoginCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterHelperLoginCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -534,9 +534,9 @@ namespace ConverterApi {
         }
         
         private void OnConverterHelperLogoutOperationCompleted(object arg) {
-            if ((this.bl != null)) {
+            if ((this.ConverterHelperLogoutCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterHelperLogoutCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -573,9 +573,9 @@ namespace ConverterApi {
         }
         
         private void OnAgentInternalDisposeOperationCompleted(object arg) {
-            if ((this.bm != null)) {
+            if ((this.AgentInternalDisposeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AgentInternalDisposeCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

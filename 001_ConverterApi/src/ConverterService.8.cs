@@ -15,13 +15,13 @@ namespace ConverterApi {
         }
         
         private void OnAgentInternalMakeStickyOperationCompleted(object arg) {
-            if ((this.bn != null)) {
+            if ((this.AgentInternalMakeStickyCompleted != null)) {
                 // InvokeAsync always hands this callback an InvokeCompletedEventArgs, so the cast
                 // holds for any completion it posts.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The operation has no return value, so only Error, Cancelled and UserState are
                 // passed on. A failed call arrives here with Error set; it is not thrown.
-                this.bn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AgentInternalMakeStickyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -85,11 +85,11 @@ namespace ConverterApi {
         }
         
         private void OnConverterReadNextEventsOperationCompleted(object arg) {
-            if ((this.bo != null)) {
+            if ((this.ConverterReadNextEventsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed on exactly as InvokeAsync
                 // delivered them.
-                this.bo(this, new ConverterReadNextEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterReadNextEventsCompleted(this, new ConverterReadNextEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -129,9 +129,9 @@ namespace ConverterApi {
         }
         
         private void OnConverterReadPreviousEventsOperationCompleted(object arg) {
-            if ((this.bp != null)) {
+            if ((this.ConverterReadPreviousEventsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bp(this, new ConverterReadPreviousEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterReadPreviousEventsCompleted(this, new ConverterReadPreviousEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -171,9 +171,9 @@ namespace ConverterApi {
         }
         
         private void OnConverterCreateCollectorForEventsOperationCompleted(object arg) {
-            if ((this.bq != null)) {
+            if ((this.ConverterCreateCollectorForEventsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bq(this, new ConverterCreateCollectorForEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterCreateCollectorForEventsCompleted(this, new ConverterCreateCollectorForEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -213,9 +213,9 @@ namespace ConverterApi {
         }
         
         private void OnConverterQueryEventsOperationCompleted(object arg) {
-            if ((this.br != null)) {
+            if ((this.ConverterQueryEventsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.br(this, new ConverterQueryEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterQueryEventsCompleted(this, new ConverterQueryEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -286,9 +286,9 @@ namespace ConverterApi {
         }
         
         private void OnConverterInstallAgentOperationCompleted(object arg) {
-            if ((this.bs != null)) {
+            if ((this.ConverterInstallAgentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bs(this, new ConverterInstallAgentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterInstallAgentCompleted(this, new ConverterInstallAgentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -341,9 +341,9 @@ namespace ConverterApi {
         }
         
         private void OnConverterUninstallAgentOperationCompleted(object arg) {
-            if ((this.bt != null)) {
+            if ((this.ConverterUninstallAgentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bt(this, new ConverterUninstallAgentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterUninstallAgentCompleted(this, new ConverterUninstallAgentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -396,9 +396,9 @@ namespace ConverterApi {
         /// passed on.
         /// </summary>
         private void OnConverterRebootMachineOperationCompleted(object arg) {
-            if ((this.bu != null)) {
+            if ((this.ConverterRebootMachineCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bu(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterRebootMachineCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -440,9 +440,9 @@ namespace ConverterApi {
         }
         
         private void OnConverterCheckLicenseFeatureOperationCompleted(object arg) {
-            if ((this.bv != null)) {
+            if ((this.ConverterCheckLicenseFeatureCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bv(this, new ConverterCheckLicenseFeatureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterCheckLicenseFeatureCompleted(this, new ConverterCheckLicenseFeatureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -484,9 +484,9 @@ namespace ConverterApi {
         /// Only Error, Cancelled and UserState are passed on, since the operation returns nothing.
         /// </summary>
         private void OnConverterConfigureLicenseSourceOperationCompleted(object arg) {
-            if ((this.bw != null)) {
+            if ((this.ConverterConfigureLicenseSourceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterConfigureLicenseSourceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -525,9 +525,9 @@ namespace ConverterApi {
         }
         
         private void OnConverterServerManagedEntityRenameOperationCompleted(object arg) {
-            if ((this.bx != null)) {
+            if ((this.ConverterServerManagedEntityRenameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bx(this, new ConverterServerManagedEntityRenameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterServerManagedEntityRenameCompleted(this, new ConverterServerManagedEntityRenameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -570,9 +570,9 @@ namespace ConverterApi {
         }
         
         private void OnConverterGenerateJobLogBundleOperationCompleted(object arg) {
-            if ((this.bz != null)) {
+            if ((this.ConverterGenerateJobLogBundleCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bz(this, new ConverterGenerateJobLogBundleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConverterGenerateJobLogBundleCompleted(this, new ConverterGenerateJobLogBundleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

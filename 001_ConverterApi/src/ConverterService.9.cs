@@ -6,11 +6,6 @@ namespace ConverterApi {
     using System.Xml.Serialization;
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="ConverterSDKStub.XmlSerializers")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ConverterBinding", Namespace="urn:converter")]
     public partial class ConverterService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         /// <remarks/>

@@ -1,6 +1,7 @@
 using System.Xml.Serialization;
 namespace ConverterApi {
 
+[System.Xml.Serialization.XmlIncludeAttribute(typeof(ConverterServerContent))]
 [System.SerializableAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+namespace ConverterApi {
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:converter")]
+public enum ConverterAgentInternalOsInfoOsFamily {
+    
+    windows,
+    
+    linux,
+}
+}

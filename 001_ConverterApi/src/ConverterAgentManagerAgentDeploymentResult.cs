@@ -1,0 +1,33 @@
+using System.Xml.Serialization;
+namespace ConverterApi {
+
+[System.SerializableAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:converter")]
+public partial class ConverterAgentManagerAgentDeploymentResult : DynamicData {
+    
+    private string hostnameField;
+    
+    private ConverterAgentManagerDeploymentStatus statusField;
+    
+    public string hostname {
+        get {
+            return this.hostnameField;
+        }
+        set {
+            this.hostnameField = value;
+        }
+    }
+    
+    public ConverterAgentManagerDeploymentStatus status {
+        get {
+            return this.statusField;
+        }
+        set {
+            this.statusField = value;
+        }
+    }
+}
+}

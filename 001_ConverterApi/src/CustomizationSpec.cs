@@ -1,0 +1,11 @@
+using System.Xml.Serialization;
+namespace ConverterApi {
+
+[System.SerializableAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+public partial class CustomizationSpec : DynamicData {
+}
+}

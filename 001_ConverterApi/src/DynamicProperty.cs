@@ -1,0 +1,33 @@
+using System.Xml.Serialization;
+namespace ConverterApi {
+
+[System.SerializableAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+public partial class DynamicProperty {
+    
+    private string nameField;
+    
+    private object valField;
+    
+    public string name {
+        get {
+            return this.nameField;
+        }
+        set {
+            this.nameField = value;
+        }
+    }
+    
+    public object val {
+        get {
+            return this.valField;
+        }
+        set {
+            this.valField = value;
+        }
+    }
+}
+}

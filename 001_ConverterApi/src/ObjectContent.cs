@@ -1,0 +1,34 @@
+using System.Xml.Serialization;
+namespace ConverterApi {
+
+[System.SerializableAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+public partial class ObjectContent : DynamicData {
+    
+    private ManagedObjectReference objField;
+    
+    private DynamicProperty[] propSetField;
+    
+    public ManagedObjectReference obj {
+        get {
+            return this.objField;
+        }
+        set {
+            this.objField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute("propSet")]
+    public DynamicProperty[] propSet {
+        get {
+            return this.propSetField;
+        }
+        set {
+            this.propSetField = value;
+        }
+    }
+}
+}

@@ -1,0 +1,34 @@
+using System.Xml.Serialization;
+namespace ConverterApi {
+
+[System.SerializableAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+public partial class RetrieveOptions : DynamicData {
+    
+    private int maxObjectsField;
+    
+    private bool maxObjectsFieldSpecified;
+    
+    public int maxObjects {
+        get {
+            return this.maxObjectsField;
+        }
+        set {
+            this.maxObjectsField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool maxObjectsSpecified {
+        get {
+            return this.maxObjectsFieldSpecified;
+        }
+        set {
+            this.maxObjectsFieldSpecified = value;
+        }
+    }
+}
+}

@@ -1,0 +1,20 @@
+namespace Vim25Api {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class HostInternetScsiHbaAuthenticationProperties : DynamicData {
+        
+        private bool chapAuthEnabledField;
+        
+        public bool chapAuthEnabled {
+            get {
+                return this.chapAuthEnabledField;
+            }
+            set {
+                this.chapAuthEnabledField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,31 @@
+namespace Vim25Api {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class HostInternetScsiHbaIPProperties : DynamicData {
+        
+        private bool dhcpConfigurationEnabledField;
+        
+        private string addressField;
+        
+        public bool dhcpConfigurationEnabled {
+            get {
+                return this.dhcpConfigurationEnabledField;
+            }
+            set {
+                this.dhcpConfigurationEnabledField = value;
+            }
+        }
+        
+        public string address {
+            get {
+                return this.addressField;
+            }
+            set {
+                this.addressField = value;
+            }
+        }
+    }
+}
