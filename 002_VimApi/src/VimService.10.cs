@@ -30,13 +30,13 @@ namespace VimApi {
         private void OnReconnectHost_TaskOperationCompleted(object arg) {
             // With no subscriber at completion time the outcome is dropped here, an error
             // included, and nothing else reports it. Subscribe before starting the call.
-            if ((this.ReconnectHost_TaskCompleted != null)) {
+            if ((this.reconnectHost_TaskCompleted != null)) {
                 // InvokeAsync hands its callback an InvokeCompletedEventArgs, so this cast matches
                 // what the base class passes in.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState pass through unchanged. When Error is
                 // set or Cancelled is true, Results holds no usable return value.
-                this.ReconnectHost_TaskCompleted(this, new ReconnectHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reconnectHost_TaskCompleted(this, new ReconnectHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -94,9 +94,9 @@ namespace VimApi {
         /// discarded.
         /// </summary>
         private void OnDisconnectHost_TaskOperationCompleted(object arg) {
-            if ((this.DisconnectHost_TaskCompleted != null)) {
+            if ((this.disconnectHost_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DisconnectHost_TaskCompleted(this, new DisconnectHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.disconnectHost_TaskCompleted(this, new DisconnectHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -151,9 +151,9 @@ namespace VimApi {
         /// Any completion that arrives while no handler is attached is lost.
         /// </summary>
         private void OnEnterMaintenanceMode_TaskOperationCompleted(object arg) {
-            if ((this.EnterMaintenanceMode_TaskCompleted != null)) {
+            if ((this.enterMaintenanceMode_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EnterMaintenanceMode_TaskCompleted(this, new EnterMaintenanceMode_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.enterMaintenanceMode_TaskCompleted(this, new EnterMaintenanceMode_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -205,9 +205,9 @@ namespace VimApi {
         /// Completions are dropped when nothing is subscribed.
         /// </summary>
         private void OnExitMaintenanceMode_TaskOperationCompleted(object arg) {
-            if ((this.ExitMaintenanceMode_TaskCompleted != null)) {
+            if ((this.exitMaintenanceMode_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ExitMaintenanceMode_TaskCompleted(this, new ExitMaintenanceMode_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.exitMaintenanceMode_TaskCompleted(this, new ExitMaintenanceMode_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -261,9 +261,9 @@ namespace VimApi {
         /// No subscriber means both the result and any error are discarded.
         /// </summary>
         private void OnRebootHost_TaskOperationCompleted(object arg) {
-            if ((this.RebootHost_TaskCompleted != null)) {
+            if ((this.rebootHost_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RebootHost_TaskCompleted(this, new RebootHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rebootHost_TaskCompleted(this, new RebootHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -314,9 +314,9 @@ namespace VimApi {
         /// A completion with no handler attached is dropped.
         /// </summary>
         private void OnShutdownHost_TaskOperationCompleted(object arg) {
-            if ((this.ShutdownHost_TaskCompleted != null)) {
+            if ((this.shutdownHost_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ShutdownHost_TaskCompleted(this, new ShutdownHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shutdownHost_TaskCompleted(this, new ShutdownHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -382,9 +382,9 @@ namespace VimApi {
         }
         
         private void OnQueryMemoryOverheadOperationCompleted(object arg) {
-            if ((this.QueryMemoryOverheadCompleted != null)) {
+            if ((this.queryMemoryOverheadCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.QueryMemoryOverheadCompleted(this, new QueryMemoryOverheadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryMemoryOverheadCompleted(this, new QueryMemoryOverheadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -429,9 +429,9 @@ namespace VimApi {
         }
         
         private void OnReconfigureHostForDAS_TaskOperationCompleted(object arg) {
-            if ((this.ReconfigureHostForDAS_TaskCompleted != null)) {
+            if ((this.reconfigureHostForDAS_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ReconfigureHostForDAS_TaskCompleted(this, new ReconfigureHostForDAS_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reconfigureHostForDAS_TaskCompleted(this, new ReconfigureHostForDAS_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -479,9 +479,9 @@ namespace VimApi {
         }
         
         private void OnQueryLicenseSourceAvailabilityOperationCompleted(object arg) {
-            if ((this.QueryLicenseSourceAvailabilityCompleted != null)) {
+            if ((this.queryLicenseSourceAvailabilityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.QueryLicenseSourceAvailabilityCompleted(this, new QueryLicenseSourceAvailabilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryLicenseSourceAvailabilityCompleted(this, new QueryLicenseSourceAvailabilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -527,9 +527,9 @@ namespace VimApi {
         }
         
         private void OnQueryLicenseUsageOperationCompleted(object arg) {
-            if ((this.QueryLicenseUsageCompleted != null)) {
+            if ((this.queryLicenseUsageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.QueryLicenseUsageCompleted(this, new QueryLicenseUsageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryLicenseUsageCompleted(this, new QueryLicenseUsageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -579,11 +579,11 @@ namespace VimApi {
         }
         
         private void OnSetLicenseEditionOperationCompleted(object arg) {
-            if ((this.SetLicenseEditionCompleted != null)) {
+            if ((this.setLicenseEditionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // This operation has no return value, so plain AsyncCompletedEventArgs is raised
                 // and invokeArgs.Results is not passed on.
-                this.SetLicenseEditionCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setLicenseEditionCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -633,9 +633,9 @@ namespace VimApi {
         
         private void OnCheckLicenseFeatureOperationCompleted(object arg) {
             // A result that arrives with no subscriber is discarded.
-            if ((this.CheckLicenseFeatureCompleted != null)) {
+            if ((this.checkLicenseFeatureCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CheckLicenseFeatureCompleted(this, new CheckLicenseFeatureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkLicenseFeatureCompleted(this, new CheckLicenseFeatureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -688,9 +688,9 @@ namespace VimApi {
         /// An unobserved completion, error included, is lost here.
         /// </summary>
         private void OnEnableFeatureOperationCompleted(object arg) {
-            if ((this.EnableFeatureCompleted != null)) {
+            if ((this.enableFeatureCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EnableFeatureCompleted(this, new EnableFeatureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.enableFeatureCompleted(this, new EnableFeatureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

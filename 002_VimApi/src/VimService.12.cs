@@ -63,15 +63,15 @@ namespace VimApi {
         }
         
         private void OnUpdateConfigOperationCompleted(object arg) {
-            // When nothing is attached to cm, the outcome of the call, including any Error, is
+            // When nothing is attached to UpdateConfigCompleted, the outcome of the call, including any Error, is
             // dropped and no one observes it.
-            if ((this.cm != null)) {
+            if ((this.UpdateConfigCompleted != null)) {
                 // InvokeAsync hands its completion callback an InvokeCompletedEventArgs, so this
                 // cast matches what the base class posts.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A void operation has no result, so plain AsyncCompletedEventArgs carries only
                 // the error, cancellation flag and user state.
-                this.cm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateConfigCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -111,11 +111,11 @@ namespace VimApi {
         }
         
         private void OnMoveIntoResourcePoolOperationCompleted(object arg) {
-            if ((this.cn != null)) {
+            if ((this.MoveIntoResourcePoolCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // Same rule as for cm: with nothing attached to cn, the result and any error of
+                // Same rule as for UpdateConfigCompleted: with nothing attached to MoveIntoResourcePoolCompleted, the result and any error of
                 // the move are lost.
-                this.cn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MoveIntoResourcePoolCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -154,10 +154,10 @@ namespace VimApi {
         }
         
         private void OnUpdateChildResourceConfigurationOperationCompleted(object arg) {
-            if ((this.co != null)) {
+            if ((this.UpdateChildResourceConfigurationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // With nothing attached to co, the outcome of the child update is discarded.
-                this.co(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                // With nothing attached to UpdateChildResourceConfigurationCompleted, the outcome of the child update is discarded.
+                this.UpdateChildResourceConfigurationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -206,11 +206,11 @@ namespace VimApi {
         }
         
         private void OnCreateResourcePoolOperationCompleted(object arg) {
-            if ((this.cp != null)) {
+            if ((this.CreateResourcePoolCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Result-bearing completions wrap the whole Results array. The handler reads the
                 // returned reference from the event args rather than from a return value.
-                this.cp(this, new CreateResourcePoolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateResourcePoolCompleted(this, new CreateResourcePoolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -243,11 +243,11 @@ namespace VimApi {
         }
         
         private void OnDestroyChildrenOperationCompleted(object arg) {
-            if ((this.cq != null)) {
+            if ((this.DestroyChildrenCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // With nothing attached to cq, the outcome of DestroyChildren, including any
+                // With nothing attached to DestroyChildrenCompleted, the outcome of DestroyChildren, including any
                 // failure, is discarded.
-                this.cq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DestroyChildrenCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -293,10 +293,10 @@ namespace VimApi {
         }
         
         private void OnFindByUuidOperationCompleted(object arg) {
-            if ((this.cr != null)) {
+            if ((this.FindByUuidCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // With nothing attached to cr, the found reference and any error are discarded.
-                this.cr(this, new FindByUuidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                // With nothing attached to FindByUuidCompleted, the found reference and any error are discarded.
+                this.FindByUuidCompleted(this, new FindByUuidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -337,9 +337,9 @@ namespace VimApi {
         }
         
         private void OnFindByDatastorePathOperationCompleted(object arg) {
-            if ((this.cs != null)) {
+            if ((this.FindByDatastorePathCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cs(this, new FindByDatastorePathCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FindByDatastorePathCompleted(this, new FindByDatastorePathCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -385,9 +385,9 @@ namespace VimApi {
         }
         
         private void OnFindByDnsNameOperationCompleted(object arg) {
-            if ((this.ct != null)) {
+            if ((this.FindByDnsNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ct(this, new FindByDnsNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FindByDnsNameCompleted(this, new FindByDnsNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -433,9 +433,9 @@ namespace VimApi {
         }
         
         private void OnFindByIpOperationCompleted(object arg) {
-            if ((this.cu != null)) {
+            if ((this.FindByIpCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cu(this, new FindByIpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FindByIpCompleted(this, new FindByIpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -475,9 +475,9 @@ namespace VimApi {
         }
         
         private void OnFindByInventoryPathOperationCompleted(object arg) {
-            if ((this.cv != null)) {
+            if ((this.FindByInventoryPathCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cv(this, new FindByInventoryPathCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FindByInventoryPathCompleted(this, new FindByInventoryPathCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -520,9 +520,9 @@ namespace VimApi {
         }
         
         private void OnFindChildOperationCompleted(object arg) {
-            if ((this.cw != null)) {
+            if ((this.FindChildCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cw(this, new FindChildCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FindChildCompleted(this, new FindChildCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -559,11 +559,11 @@ namespace VimApi {
         }
         
         private void OnCurrentTimeOperationCompleted(object arg) {
-            if ((this.cx != null)) {
+            if ((this.CurrentTimeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The DateTime stays boxed inside Results until the handler reads it from the
                 // event args.
-                this.cx(this, new CurrentTimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CurrentTimeCompleted(this, new CurrentTimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -600,9 +600,9 @@ namespace VimApi {
         }
         
         private void OnRetrieveServiceContentOperationCompleted(object arg) {
-            if ((this.cy != null)) {
+            if ((this.RetrieveServiceContentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cy(this, new RetrieveServiceContentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RetrieveServiceContentCompleted(this, new RetrieveServiceContentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -34,13 +34,13 @@ namespace VimApi {
         private void OnCreateSnapshot_TaskOperationCompleted(object arg) {
             // With no subscriber attached, the result and any error of the call are dropped
             // without being reported anywhere.
-            if ((this.CreateSnapshot_TaskCompleted != null)) {
+            if ((this.createSnapshot_TaskCompleted != null)) {
                 // The framework always passes InvokeCompletedEventArgs to this callback, so the
                 // cast holds.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are forwarded unchanged. When Error is
                 // set, Results cannot be relied on.
-                this.CreateSnapshot_TaskCompleted(this, new CreateSnapshot_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createSnapshot_TaskCompleted(this, new CreateSnapshot_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -101,9 +101,9 @@ namespace VimApi {
         /// fault, is lost.
         /// </summary>
         private void OnRevertToCurrentSnapshot_TaskOperationCompleted(object arg) {
-            if ((this.RevertToCurrentSnapshot_TaskCompleted != null)) {
+            if ((this.revertToCurrentSnapshot_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RevertToCurrentSnapshot_TaskCompleted(this, new RevertToCurrentSnapshot_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.revertToCurrentSnapshot_TaskCompleted(this, new RevertToCurrentSnapshot_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -153,9 +153,9 @@ namespace VimApi {
         /// handler.
         /// </summary>
         private void OnRemoveAllSnapshots_TaskOperationCompleted(object arg) {
-            if ((this.RemoveAllSnapshots_TaskCompleted != null)) {
+            if ((this.removeAllSnapshots_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RemoveAllSnapshots_TaskCompleted(this, new RemoveAllSnapshots_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.removeAllSnapshots_TaskCompleted(this, new RemoveAllSnapshots_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -207,9 +207,9 @@ namespace VimApi {
         /// With no handler attached, the task reference and any error are dropped.
         /// </summary>
         private void OnReconfigVM_TaskOperationCompleted(object arg) {
-            if ((this.ReconfigVM_TaskCompleted != null)) {
+            if ((this.reconfigVM_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ReconfigVM_TaskCompleted(this, new ReconfigVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reconfigVM_TaskCompleted(this, new ReconfigVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -261,9 +261,9 @@ namespace VimApi {
         /// The outcome is lost when UpgradeVM_TaskCompleted has no subscriber.
         /// </summary>
         private void OnUpgradeVM_TaskOperationCompleted(object arg) {
-            if ((this.UpgradeVM_TaskCompleted != null)) {
+            if ((this.upgradeVM_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpgradeVM_TaskCompleted(this, new UpgradeVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.upgradeVM_TaskCompleted(this, new UpgradeVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -316,9 +316,9 @@ namespace VimApi {
         /// Results and errors are discarded when PowerOnVM_TaskCompleted is unset.
         /// </summary>
         private void OnPowerOnVM_TaskOperationCompleted(object arg) {
-            if ((this.PowerOnVM_TaskCompleted != null)) {
+            if ((this.powerOnVM_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PowerOnVM_TaskCompleted(this, new PowerOnVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.powerOnVM_TaskCompleted(this, new PowerOnVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -367,9 +367,9 @@ namespace VimApi {
         /// The outcome is dropped when no handler is attached.
         /// </summary>
         private void OnPowerOffVM_TaskOperationCompleted(object arg) {
-            if ((this.PowerOffVM_TaskCompleted != null)) {
+            if ((this.powerOffVM_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PowerOffVM_TaskCompleted(this, new PowerOffVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.powerOffVM_TaskCompleted(this, new PowerOffVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -417,9 +417,9 @@ namespace VimApi {
         /// Results and errors are discarded without a subscriber.
         /// </summary>
         private void OnSuspendVM_TaskOperationCompleted(object arg) {
-            if ((this.SuspendVM_TaskCompleted != null)) {
+            if ((this.suspendVM_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SuspendVM_TaskCompleted(this, new SuspendVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.suspendVM_TaskCompleted(this, new SuspendVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -468,9 +468,9 @@ namespace VimApi {
         /// The outcome is lost when ResetVM_TaskCompleted has no handler.
         /// </summary>
         private void OnResetVM_TaskOperationCompleted(object arg) {
-            if ((this.ResetVM_TaskCompleted != null)) {
+            if ((this.resetVM_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ResetVM_TaskCompleted(this, new ResetVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.resetVM_TaskCompleted(this, new ResetVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -516,11 +516,11 @@ namespace VimApi {
         /// Without a subscriber, a fault from this call goes unreported.
         /// </summary>
         private void OnShutdownGuestOperationCompleted(object arg) {
-            if ((this.ShutdownGuestCompleted != null)) {
+            if ((this.shutdownGuestCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // There is no result to carry, so the plain AsyncCompletedEventArgs is used. Check
                 // Error to learn of failure.
-                this.ShutdownGuestCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shutdownGuestCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -566,10 +566,10 @@ namespace VimApi {
         /// A fault goes unreported when RebootGuestCompleted has no handler.
         /// </summary>
         private void OnRebootGuestOperationCompleted(object arg) {
-            if ((this.RebootGuestCompleted != null)) {
+            if ((this.rebootGuestCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // No result is returned, so only Error, Cancelled and UserState are passed on.
-                this.RebootGuestCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rebootGuestCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -614,10 +614,10 @@ namespace VimApi {
         /// Without a subscriber, failure of this call is not reported.
         /// </summary>
         private void OnStandbyGuestOperationCompleted(object arg) {
-            if ((this.StandbyGuestCompleted != null)) {
+            if ((this.standbyGuestCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Plain AsyncCompletedEventArgs, since the operation has no return value.
-                this.StandbyGuestCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.standbyGuestCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -669,10 +669,10 @@ namespace VimApi {
         /// A fault goes unreported without a handler.
         /// </summary>
         private void OnAnswerVMOperationCompleted(object arg) {
-            if ((this.AnswerVMCompleted != null)) {
+            if ((this.answerVMCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Only status is forwarded, because AnswerVM returns nothing.
-                this.AnswerVMCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.answerVMCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -724,9 +724,9 @@ namespace VimApi {
         /// The task reference and any error are dropped without a subscriber.
         /// </summary>
         private void OnCustomizeVM_TaskOperationCompleted(object arg) {
-            if ((this.CustomizeVM_TaskCompleted != null)) {
+            if ((this.customizeVM_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CustomizeVM_TaskCompleted(this, new CustomizeVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.customizeVM_TaskCompleted(this, new CustomizeVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

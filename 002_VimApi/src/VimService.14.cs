@@ -1,15 +1,10 @@
 namespace VimApi {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="VimBinding", Namespace="urn:vim2")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimService2010.XmlSerializers")]
     public partial class VimService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         private void OnCheckCustomizationSpecOperationCompleted(object arg) {
-            if ((this.CheckCustomizationSpecCompleted != null)) {
+            if ((this.checkCustomizationSpecCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CheckCustomizationSpecCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.checkCustomizationSpecCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -64,9 +59,9 @@ namespace VimApi {
         }
 
         private void OnMigrateVM_TaskOperationCompleted(object arg) {
-            if ((this.MigrateVM_TaskCompleted != null)) {
+            if ((this.migrateVM_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.MigrateVM_TaskCompleted(this, new MigrateVM_TaskCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.migrateVM_TaskCompleted(this, new MigrateVM_TaskCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -109,9 +104,9 @@ namespace VimApi {
         }
 
         private void OnRelocateVM_TaskOperationCompleted(object arg) {
-            if ((this.RelocateVM_TaskCompleted != null)) {
+            if ((this.relocateVM_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RelocateVM_TaskCompleted(this, new RelocateVM_TaskCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.relocateVM_TaskCompleted(this, new RelocateVM_TaskCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -160,9 +155,9 @@ namespace VimApi {
         }
 
         private void OnCloneVM_TaskOperationCompleted(object arg) {
-            if ((this.CloneVM_TaskCompleted != null)) {
+            if ((this.cloneVM_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CloneVM_TaskCompleted(this, new CloneVM_TaskCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.cloneVM_TaskCompleted(this, new CloneVM_TaskCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -199,9 +194,9 @@ namespace VimApi {
         }
 
         private void OnMarkAsTemplateOperationCompleted(object arg) {
-            if ((this.MarkAsTemplateCompleted != null)) {
+            if ((this.markAsTemplateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.MarkAsTemplateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.markAsTemplateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -244,9 +239,9 @@ namespace VimApi {
         }
 
         private void OnMarkAsVirtualMachineOperationCompleted(object arg) {
-            if ((this.MarkAsVirtualMachineCompleted != null)) {
+            if ((this.markAsVirtualMachineCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.MarkAsVirtualMachineCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.markAsVirtualMachineCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -283,9 +278,9 @@ namespace VimApi {
         }
 
         private void OnUnregisterVMOperationCompleted(object arg) {
-            if ((this.UnregisterVMCompleted != null)) {
+            if ((this.unregisterVMCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UnregisterVMCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.unregisterVMCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -322,9 +317,9 @@ namespace VimApi {
         }
 
         private void OnResetGuestInformationOperationCompleted(object arg) {
-            if ((this.ResetGuestInformationCompleted != null)) {
+            if ((this.resetGuestInformationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ResetGuestInformationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.resetGuestInformationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -361,9 +356,9 @@ namespace VimApi {
         }
 
         private void OnMountToolsInstallerOperationCompleted(object arg) {
-            if ((this.MountToolsInstallerCompleted != null)) {
+            if ((this.mountToolsInstallerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.MountToolsInstallerCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.mountToolsInstallerCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -400,9 +395,9 @@ namespace VimApi {
         }
 
         private void OnUnmountToolsInstallerOperationCompleted(object arg) {
-            if ((this.UnmountToolsInstallerCompleted != null)) {
+            if ((this.unmountToolsInstallerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UnmountToolsInstallerCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.unmountToolsInstallerCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -445,9 +440,9 @@ namespace VimApi {
         }
 
         private void OnUpgradeTools_TaskOperationCompleted(object arg) {
-            if ((this.UpgradeTools_TaskCompleted != null)) {
+            if ((this.upgradeTools_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpgradeTools_TaskCompleted(this, new UpgradeTools_TaskCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.upgradeTools_TaskCompleted(this, new UpgradeTools_TaskCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -487,9 +482,9 @@ namespace VimApi {
         }
 
         private void OnAcquireMksTicketOperationCompleted(object arg) {
-            if ((this.AcquireMksTicketCompleted != null)) {
+            if ((this.acquireMksTicketCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AcquireMksTicketCompleted(this, new AcquireMksTicketCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.acquireMksTicketCompleted(this, new AcquireMksTicketCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -532,9 +527,9 @@ namespace VimApi {
         }
 
         private void OnSetScreenResolutionOperationCompleted(object arg) {
-            if ((this.SetScreenResolutionCompleted != null)) {
+            if ((this.setScreenResolutionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SetScreenResolutionCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.setScreenResolutionCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -571,9 +566,9 @@ namespace VimApi {
         }
 
         private void OnRemoveAlarmOperationCompleted(object arg) {
-            if ((this.RemoveAlarmCompleted != null)) {
+            if ((this.removeAlarmCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RemoveAlarmCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.removeAlarmCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -613,9 +608,9 @@ namespace VimApi {
         }
 
         private void OnReconfigureAlarmOperationCompleted(object arg) {
-            if ((this.ReconfigureAlarmCompleted != null)) {
+            if ((this.reconfigureAlarmCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ReconfigureAlarmCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.reconfigureAlarmCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
     }

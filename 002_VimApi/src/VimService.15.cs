@@ -64,16 +64,16 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Runs for every completion: success, error or cancellation. When eq is null, the result
+        /// Runs for every completion: success, error or cancellation. When createAlarmCompleted is null, the result
         /// and any Error are dropped and nothing is thrown.
         /// </summary>
         private void OnCreateAlarmOperationCompleted(object arg) {
-            if ((this.eq != null)) {
+            if ((this.createAlarmCompleted != null)) {
                 // arg is the InvokeCompletedEventArgs the base class hands to the callback
                 // registered in CreateAlarmAsync. Its Results, Error, Cancelled and UserState are
                 // passed on unchanged.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eq(this, new CreateAlarmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createAlarmCompleted(this, new CreateAlarmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -122,12 +122,12 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// When er is null, the alarm list and any Error from the call are discarded.
+        /// When getAlarmCompleted is null, the alarm list and any Error from the call are discarded.
         /// </summary>
         private void OnGetAlarmOperationCompleted(object arg) {
-            if ((this.er != null)) {
+            if ((this.getAlarmCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.er(this, new GetAlarmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAlarmCompleted(this, new GetAlarmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -174,12 +174,12 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// When es is null, the completed result and any Error are discarded.
+        /// When getAlarmStateCompleted is null, the completed result and any Error are discarded.
         /// </summary>
         private void OnGetAlarmStateOperationCompleted(object arg) {
-            if ((this.es != null)) {
+            if ((this.getAlarmStateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.es(this, new GetAlarmStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAlarmStateCompleted(this, new GetAlarmStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -226,12 +226,12 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// When et is null, the events read by this call and any Error are lost.
+        /// When readNextEventsCompleted is null, the events read by this call and any Error are lost.
         /// </summary>
         private void OnReadNextEventsOperationCompleted(object arg) {
-            if ((this.et != null)) {
+            if ((this.readNextEventsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.et(this, new ReadNextEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.readNextEventsCompleted(this, new ReadNextEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -278,12 +278,12 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// When eu is null, the events and any Error are discarded.
+        /// When readPreviousEventsCompleted is null, the events and any Error are discarded.
         /// </summary>
         private void OnReadPreviousEventsOperationCompleted(object arg) {
-            if ((this.eu != null)) {
+            if ((this.readPreviousEventsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eu(this, new ReadPreviousEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.readPreviousEventsCompleted(this, new ReadPreviousEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -328,12 +328,12 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// When ev is null, the returned reference is dropped along with any Error.
+        /// When createCollectorForEventsCompleted is null, the returned reference is dropped along with any Error.
         /// </summary>
         private void OnCreateCollectorForEventsOperationCompleted(object arg) {
-            if ((this.ev != null)) {
+            if ((this.createCollectorForEventsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ev(this, new CreateCollectorForEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createCollectorForEventsCompleted(this, new CreateCollectorForEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -379,13 +379,13 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// Void operations pass Error, Cancelled and UserState but no Results. The handler for ew
+        /// Void operations pass Error, Cancelled and UserState but no Results. The handler for logUserEventCompleted
         /// must inspect Error itself to learn whether the call failed.
         /// </summary>
         private void OnLogUserEventOperationCompleted(object arg) {
-            if ((this.ew != null)) {
+            if ((this.logUserEventCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ew(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.logUserEventCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -431,12 +431,12 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// When ex is null, the queried events and any Error are discarded.
+        /// When queryEventsCompleted is null, the queried events and any Error are discarded.
         /// </summary>
         private void OnQueryEventsOperationCompleted(object arg) {
-            if ((this.ex != null)) {
+            if ((this.queryEventsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ex(this, new QueryEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryEventsCompleted(this, new QueryEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -478,12 +478,12 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// When ey is null, an error from ReconfigureAutostart goes unreported.
+        /// When reconfigureAutostartCompleted is null, an error from ReconfigureAutostart goes unreported.
         /// </summary>
         private void OnReconfigureAutostartOperationCompleted(object arg) {
-            if ((this.ey != null)) {
+            if ((this.reconfigureAutostartCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ey(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reconfigureAutostartCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -522,12 +522,12 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// When ez is null, the outcome of AutoStartPowerOn, including any Error, is discarded.
+        /// When autoStartPowerOnCompleted is null, the outcome of AutoStartPowerOn, including any Error, is discarded.
         /// </summary>
         private void OnAutoStartPowerOnOperationCompleted(object arg) {
-            if ((this.ez != null)) {
+            if ((this.autoStartPowerOnCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ez(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.autoStartPowerOnCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -566,12 +566,12 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// When fa is null, the outcome of AutoStartPowerOff is discarded.
+        /// When autoStartPowerOffCompleted is null, the outcome of AutoStartPowerOff is discarded.
         /// </summary>
         private void OnAutoStartPowerOffOperationCompleted(object arg) {
-            if ((this.fa != null)) {
+            if ((this.autoStartPowerOffCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fa(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.autoStartPowerOffCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -610,12 +610,12 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// When fb is null, any Error from EnableHyperThreading is dropped.
+        /// When enableHyperThreadingCompleted is null, any Error from EnableHyperThreading is dropped.
         /// </summary>
         private void OnEnableHyperThreadingOperationCompleted(object arg) {
-            if ((this.fb != null)) {
+            if ((this.enableHyperThreadingCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.enableHyperThreadingCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -654,12 +654,12 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// When fc is null, any Error from DisableHyperThreading is dropped.
+        /// When disableHyperThreadingCompleted is null, any Error from DisableHyperThreading is dropped.
         /// </summary>
         private void OnDisableHyperThreadingOperationCompleted(object arg) {
-            if ((this.fc != null)) {
+            if ((this.disableHyperThreadingCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.disableHyperThreadingCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -707,12 +707,12 @@ namespace VimApi {
         }
         
         /// <summary>
-        /// When fd is null, the returned reference and any Error are discarded.
+        /// When searchDatastore_TaskCompleted is null, the returned reference and any Error are discarded.
         /// </summary>
         private void OnSearchDatastore_TaskOperationCompleted(object arg) {
-            if ((this.fd != null)) {
+            if ((this.searchDatastore_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fd(this, new SearchDatastore_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.searchDatastore_TaskCompleted(this, new SearchDatastore_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -78,13 +78,13 @@ namespace VimApi {
         /// returnval slot that the completed-event arguments are given.
         /// </summary>
         private void OnSearchDatastoreSubFolders_TaskOperationCompleted(object arg) {
-            // When fe is null, the outcome of the call is dropped without being reported, and that
+            // When searchDatastoreSubFolders_TaskCompleted is null, the outcome of the call is dropped without being reported, and that
             // includes any error.
-            if ((this.fe != null)) {
+            if ((this.searchDatastoreSubFolders_TaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are passed along instead of thrown, so a failed or cancelled
-                // call still reaches fe.
-                this.fe(this, new SearchDatastoreSubFolders_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                // call still reaches searchDatastoreSubFolders_TaskCompleted.
+                this.searchDatastoreSubFolders_TaskCompleted(this, new SearchDatastoreSubFolders_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -123,11 +123,11 @@ namespace VimApi {
         }
         
         private void OnDeleteFileOperationCompleted(object arg) {
-            if ((this.ff != null)) {
+            if ((this.deleteFileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // With no return value to carry, the plain AsyncCompletedEventArgs holds only the
                 // error, the cancel flag and userState.
-                this.ff(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteFileCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -168,9 +168,9 @@ namespace VimApi {
         }
         
         private void OnQueryAvailableDisksForVmfsOperationCompleted(object arg) {
-            if ((this.fg != null)) {
+            if ((this.queryAvailableDisksForVmfsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fg(this, new QueryAvailableDisksForVmfsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryAvailableDisksForVmfsCompleted(this, new QueryAvailableDisksForVmfsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -208,9 +208,9 @@ namespace VimApi {
         }
         
         private void OnQueryVmfsDatastoreCreateOptionsOperationCompleted(object arg) {
-            if ((this.fh != null)) {
+            if ((this.queryVmfsDatastoreCreateOptionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fh(this, new QueryVmfsDatastoreCreateOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryVmfsDatastoreCreateOptionsCompleted(this, new QueryVmfsDatastoreCreateOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -248,9 +248,9 @@ namespace VimApi {
         }
         
         private void OnCreateVmfsDatastoreOperationCompleted(object arg) {
-            if ((this.fi != null)) {
+            if ((this.createVmfsDatastoreCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fi(this, new CreateVmfsDatastoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createVmfsDatastoreCompleted(this, new CreateVmfsDatastoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -293,9 +293,9 @@ namespace VimApi {
         }
         
         private void OnQueryVmfsDatastoreExtendOptionsOperationCompleted(object arg) {
-            if ((this.fj != null)) {
+            if ((this.queryVmfsDatastoreExtendOptionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fj(this, new QueryVmfsDatastoreExtendOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryVmfsDatastoreExtendOptionsCompleted(this, new QueryVmfsDatastoreExtendOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -338,9 +338,9 @@ namespace VimApi {
         }
         
         private void OnExtendVmfsDatastoreOperationCompleted(object arg) {
-            if ((this.fk != null)) {
+            if ((this.extendVmfsDatastoreCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fk(this, new ExtendVmfsDatastoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.extendVmfsDatastoreCompleted(this, new ExtendVmfsDatastoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -378,9 +378,9 @@ namespace VimApi {
         }
         
         private void OnCreateNasDatastoreOperationCompleted(object arg) {
-            if ((this.fl != null)) {
+            if ((this.createNasDatastoreCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fl(this, new CreateNasDatastoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createNasDatastoreCompleted(this, new CreateNasDatastoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -423,9 +423,9 @@ namespace VimApi {
         }
         
         private void OnCreateLocalDatastoreOperationCompleted(object arg) {
-            if ((this.fm != null)) {
+            if ((this.createLocalDatastoreCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fm(this, new CreateLocalDatastoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createLocalDatastoreCompleted(this, new CreateLocalDatastoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -461,11 +461,11 @@ namespace VimApi {
         }
         
         private void OnRemoveDatastoreOperationCompleted(object arg) {
-            if ((this.fn != null)) {
+            if ((this.removeDatastoreCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // RemoveDatastore returns nothing, so only the error, the cancel flag and
                 // userState are reported.
-                this.fn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.removeDatastoreCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -506,9 +506,9 @@ namespace VimApi {
         }
         
         private void OnConfigureDatastorePrincipalOperationCompleted(object arg) {
-            if ((this.fo != null)) {
+            if ((this.configureDatastorePrincipalCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fo(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.configureDatastorePrincipalCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -545,9 +545,9 @@ namespace VimApi {
         }
         
         private void OnQueryAvailablePartitionOperationCompleted(object arg) {
-            if ((this.fp != null)) {
+            if ((this.queryAvailablePartitionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fp(this, new QueryAvailablePartitionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryAvailablePartitionCompleted(this, new QueryAvailablePartitionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -571,6 +571,22 @@ namespace VimApi {
         public void SelectActivePartitionAsync(ManagedObjectReference _this, HostScsiDiskPartition partition) {
             // This passes null for userState to the overload that takes one.
             this.SelectActivePartitionAsync(_this, partition, null);
+        }
+        
+        public void SelectActivePartitionAsync(ManagedObjectReference _this, HostScsiDiskPartition partition, object userState) {
+            if ((this.SelectActivePartitionOperationCompleted == null)) {
+                this.SelectActivePartitionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSelectActivePartitionOperationCompleted);
+            }
+            this.InvokeAsync("SelectActivePartition", new object[] {
+                        _this,
+                        partition}, this.SelectActivePartitionOperationCompleted, userState);
+        }
+        
+        private void OnSelectActivePartitionOperationCompleted(object arg) {
+            if ((this.selectActivePartitionCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.selectActivePartitionCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

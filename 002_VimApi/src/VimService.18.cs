@@ -7,11 +7,6 @@ using System.Xml.Serialization;
 
 namespace VimApi
 {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimService2010.XmlSerializers")]
-    [System.Web.Services.WebServiceBindingAttribute(Name = "VimBinding", Namespace = "urn:vim2")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class VimService : System.Web.Services.Protocols.SoapHttpClientProtocol
     {
         #region VimService Methods
@@ -31,10 +26,10 @@ namespace VimApi
 
         private void OnAddVirtualNicOperationCompleted(object arg)
         {
-            if ((this.AddVirtualNicCompleted != null))
+            if ((this.addVirtualNicCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddVirtualNicCompleted(this, new AddVirtualNicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addVirtualNicCompleted(this, new AddVirtualNicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -81,10 +76,10 @@ namespace VimApi
 
         private void OnRemoveVirtualNicOperationCompleted(object arg)
         {
-            if ((this.RemoveVirtualNicCompleted != null))
+            if ((this.removeVirtualNicCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RemoveVirtualNicCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.removeVirtualNicCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -134,10 +129,10 @@ namespace VimApi
 
         private void OnUpdateVirtualNicOperationCompleted(object arg)
         {
-            if ((this.UpdateVirtualNicCompleted != null))
+            if ((this.updateVirtualNicCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateVirtualNicCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateVirtualNicCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -190,10 +185,10 @@ namespace VimApi
 
         private void OnAddServiceConsoleVirtualNicOperationCompleted(object arg)
         {
-            if ((this.AddServiceConsoleVirtualNicCompleted != null))
+            if ((this.addServiceConsoleVirtualNicCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddServiceConsoleVirtualNicCompleted(this, new AddServiceConsoleVirtualNicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addServiceConsoleVirtualNicCompleted(this, new AddServiceConsoleVirtualNicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -240,10 +235,10 @@ namespace VimApi
 
         private void OnRemoveServiceConsoleVirtualNicOperationCompleted(object arg)
         {
-            if ((this.RemoveServiceConsoleVirtualNicCompleted != null))
+            if ((this.removeServiceConsoleVirtualNicCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RemoveServiceConsoleVirtualNicCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.removeServiceConsoleVirtualNicCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -293,10 +288,10 @@ namespace VimApi
 
         private void OnUpdateServiceConsoleVirtualNicOperationCompleted(object arg)
         {
-            if ((this.UpdateServiceConsoleVirtualNicCompleted != null))
+            if ((this.updateServiceConsoleVirtualNicCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateServiceConsoleVirtualNicCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateServiceConsoleVirtualNicCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -343,10 +338,10 @@ namespace VimApi
 
         private void OnRestartServiceConsoleVirtualNicOperationCompleted(object arg)
         {
-            if ((this.RestartServiceConsoleVirtualNicCompleted != null))
+            if ((this.restartServiceConsoleVirtualNicCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RestartServiceConsoleVirtualNicCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.restartServiceConsoleVirtualNicCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -390,10 +385,10 @@ namespace VimApi
 
         private void OnRefreshNetworkSystemOperationCompleted(object arg)
         {
-            if ((this.RefreshNetworkSystemCompleted != null))
+            if ((this.refreshNetworkSystemCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RefreshNetworkSystemCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.refreshNetworkSystemCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -443,10 +438,10 @@ namespace VimApi
 
         private void OnUpdateServicePolicyOperationCompleted(object arg)
         {
-            if ((this.UpdateServicePolicyCompleted != null))
+            if ((this.updateServicePolicyCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateServicePolicyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateServicePolicyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -493,10 +488,10 @@ namespace VimApi
 
         private void OnStartServiceOperationCompleted(object arg)
         {
-            if ((this.StartServiceCompleted != null))
+            if ((this.startServiceCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.StartServiceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.startServiceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -543,10 +538,10 @@ namespace VimApi
 
         private void OnStopServiceOperationCompleted(object arg)
         {
-            if ((this.StopServiceCompleted != null))
+            if ((this.stopServiceCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.StopServiceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.stopServiceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -593,10 +588,10 @@ namespace VimApi
 
         private void OnRestartServiceOperationCompleted(object arg)
         {
-            if ((this.RestartServiceCompleted != null))
+            if ((this.restartServiceCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RestartServiceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.restartServiceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -643,10 +638,10 @@ namespace VimApi
 
         private void OnUninstallServiceOperationCompleted(object arg)
         {
-            if ((this.UninstallServiceCompleted != null))
+            if ((this.uninstallServiceCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UninstallServiceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.uninstallServiceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -690,10 +685,10 @@ namespace VimApi
 
         private void OnRefreshServicesOperationCompleted(object arg)
         {
-            if ((this.RefreshServicesCompleted != null))
+            if ((this.refreshServicesCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RefreshServicesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.refreshServicesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -740,10 +735,10 @@ namespace VimApi
 
         private void OnCheckIfMasterSnmpAgentRunningOperationCompleted(object arg)
         {
-            if ((this.CheckIfMasterSnmpAgentRunningCompleted != null))
+            if ((this.checkIfMasterSnmpAgentRunningCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CheckIfMasterSnmpAgentRunningCompleted(this, new CheckIfMasterSnmpAgentRunningCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkIfMasterSnmpAgentRunningCompleted(this, new CheckIfMasterSnmpAgentRunningCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

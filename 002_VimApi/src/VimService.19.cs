@@ -647,6 +647,22 @@ namespace VimApi {
             // apart in the completed event.
             this.RefreshStorageSystemAsync(_this, null);
         }
+        
+        /// <remarks/>
+        public void RefreshStorageSystemAsync(ManagedObjectReference _this, object userState) {
+            if ((this.RefreshStorageSystemOperationCompleted == null)) {
+                this.RefreshStorageSystemOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRefreshStorageSystemOperationCompleted);
+            }
+            this.InvokeAsync("RefreshStorageSystem", new object[] {
+                        _this}, this.RefreshStorageSystemOperationCompleted, userState);
+        }
+        
+        private void OnRefreshStorageSystemOperationCompleted(object arg) {
+            if ((this.RefreshStorageSystemCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.RefreshStorageSystemCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }
 #pragma warning restore 1591

@@ -10,11 +10,6 @@ namespace VimApi {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimService2010.XmlSerializers")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="VimBinding", Namespace="urn:vim2")]
     public partial class VimService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private DestroyPropertyFilterCompletedEventHandler DestroyPropertyFilterCompletedEvent;

@@ -13,45 +13,45 @@ namespace VimApi {
             add {
                 // Delegate combination builds a new invocation list, so handlers run in the order
                 // they were added.
-                this.fj += value;
+                this.queryVmfsDatastoreExtendOptionsCompleted += value;
             }
             remove {
                 // Removing a handler that was never added leaves the list unchanged and throws
                 // nothing.
-                this.fj -= value;
+                this.queryVmfsDatastoreExtendOptionsCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event ExtendVmfsDatastoreCompletedEventHandler ExtendVmfsDatastoreCompleted {
             add {
-                this.fk += value;
+                this.extendVmfsDatastoreCompleted += value;
             }
             remove {
                 // If the same handler appears more than once, only its last occurrence is removed.
-                this.fk -= value;
+                this.extendVmfsDatastoreCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event CreateNasDatastoreCompletedEventHandler CreateNasDatastoreCompleted {
             add {
-                this.fl += value;
+                this.createNasDatastoreCompleted += value;
             }
             remove {
-                this.fl -= value;
+                this.createNasDatastoreCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event CreateLocalDatastoreCompletedEventHandler CreateLocalDatastoreCompleted {
             add {
-                this.fm += value;
+                this.createLocalDatastoreCompleted += value;
             }
             remove {
                 // Removing the only remaining handler sets the field back to null, so raising code
                 // must check for null before invoking.
-                this.fm -= value;
+                this.createLocalDatastoreCompleted -= value;
             }
         }
         
@@ -60,40 +60,40 @@ namespace VimApi {
             add {
                 // Each event has its own backing field, so subscribing here does not affect
                 // completions of other operations.
-                this.fn += value;
+                this.removeDatastoreCompleted += value;
             }
             remove {
-                this.fn -= value;
+                this.removeDatastoreCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event ConfigureDatastorePrincipalCompletedEventHandler ConfigureDatastorePrincipalCompleted {
             add {
-                this.fo += value;
+                this.configureDatastorePrincipalCompleted += value;
             }
             remove {
-                this.fo -= value;
+                this.configureDatastorePrincipalCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event QueryAvailablePartitionCompletedEventHandler QueryAvailablePartitionCompleted {
             add {
-                this.fp += value;
+                this.queryAvailablePartitionCompleted += value;
             }
             remove {
-                this.fp -= value;
+                this.queryAvailablePartitionCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event SelectActivePartitionCompletedEventHandler SelectActivePartitionCompleted {
             add {
-                this.fq += value;
+                this.selectActivePartitionCompleted += value;
             }
             remove {
-                this.fq -= value;
+                this.selectActivePartitionCompleted -= value;
             }
         }
         
@@ -102,70 +102,70 @@ namespace VimApi {
             add {
                 // Handlers must be added before the matching asynchronous call completes, or that
                 // completion is not delivered to them.
-                this.fr += value;
+                this.queryPartitionCreateOptionsCompleted += value;
             }
             remove {
-                this.fr -= value;
+                this.queryPartitionCreateOptionsCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event QueryPartitionCreateDescCompletedEventHandler QueryPartitionCreateDescCompleted {
             add {
-                this.fs += value;
+                this.queryPartitionCreateDescCompleted += value;
             }
             remove {
-                this.fs -= value;
+                this.queryPartitionCreateDescCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event CreateDiagnosticPartitionCompletedEventHandler CreateDiagnosticPartitionCompleted {
             add {
-                this.ft += value;
+                this.createDiagnosticPartitionCompleted += value;
             }
             remove {
-                this.ft -= value;
+                this.createDiagnosticPartitionCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event UpdateDefaultPolicyCompletedEventHandler UpdateDefaultPolicyCompleted {
             add {
-                this.fu += value;
+                this.updateDefaultPolicyCompleted += value;
             }
             remove {
-                this.fu -= value;
+                this.updateDefaultPolicyCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event EnableRulesetCompletedEventHandler EnableRulesetCompleted {
             add {
-                this.fv += value;
+                this.enableRulesetCompleted += value;
             }
             remove {
-                this.fv -= value;
+                this.enableRulesetCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event DisableRulesetCompletedEventHandler DisableRulesetCompleted {
             add {
-                this.fw += value;
+                this.disableRulesetCompleted += value;
             }
             remove {
-                this.fw -= value;
+                this.disableRulesetCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event RefreshFirewallCompletedEventHandler RefreshFirewallCompleted {
             add {
-                this.fx += value;
+                this.refreshFirewallCompleted += value;
             }
             remove {
-                this.fx -= value;
+                this.refreshFirewallCompleted -= value;
             }
         }
         
@@ -174,40 +174,40 @@ namespace VimApi {
             add {
                 // Equality for removal compares the target object and the method, so a new lambda
                 // with the same body does not remove an earlier one.
-                this.fy += value;
+                this.createUserCompleted += value;
             }
             remove {
-                this.fy -= value;
+                this.createUserCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event UpdateUserCompletedEventHandler UpdateUserCompleted {
             add {
-                this.fz += value;
+                this.updateUserCompleted += value;
             }
             remove {
-                this.fz -= value;
+                this.updateUserCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event CreateGroupCompletedEventHandler CreateGroupCompleted {
             add {
-                this.ga += value;
+                this.createGroupCompleted += value;
             }
             remove {
-                this.ga -= value;
+                this.createGroupCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event RemoveUserCompletedEventHandler RemoveUserCompleted {
             add {
-                this.gb += value;
+                this.removeUserCompleted += value;
             }
             remove {
-                this.gb -= value;
+                this.removeUserCompleted -= value;
             }
         }
         
@@ -216,40 +216,40 @@ namespace VimApi {
             add {
                 // The accessors only store handlers and never invoke them, so a handler that
                 // throws does not fail at subscription time.
-                this.gc += value;
+                this.removeGroupCompleted += value;
             }
             remove {
-                this.gc -= value;
+                this.removeGroupCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event AssignUserToGroupCompletedEventHandler AssignUserToGroupCompleted {
             add {
-                this.gd += value;
+                this.assignUserToGroupCompleted += value;
             }
             remove {
-                this.gd -= value;
+                this.assignUserToGroupCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event UnassignUserFromGroupCompletedEventHandler UnassignUserFromGroupCompleted {
             add {
-                this.ge += value;
+                this.unassignUserFromGroupCompleted += value;
             }
             remove {
-                this.ge -= value;
+                this.unassignUserFromGroupCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event ReconfigureServiceConsoleReservationCompletedEventHandler ReconfigureServiceConsoleReservationCompleted {
             add {
-                this.gf += value;
+                this.reconfigureServiceConsoleReservationCompleted += value;
             }
             remove {
-                this.gf -= value;
+                this.reconfigureServiceConsoleReservationCompleted -= value;
             }
         }
         
@@ -258,20 +258,20 @@ namespace VimApi {
             add {
                 // Subscriptions stay on this client instance, and each handler keeps its target
                 // object reachable until it is removed.
-                this.gg += value;
+                this.updateNetworkConfigCompleted += value;
             }
             remove {
-                this.gg -= value;
+                this.updateNetworkConfigCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event UpdateDnsConfigCompletedEventHandler UpdateDnsConfigCompleted {
             add {
-                this.gh += value;
+                this.updateDnsConfigCompleted += value;
             }
             remove {
-                this.gh -= value;
+                this.updateDnsConfigCompleted -= value;
             }
         }
         
@@ -280,10 +280,10 @@ namespace VimApi {
             add {
                 // Removal from this field has no effect on a handler that was subscribed to any of
                 // the other completion events above.
-                this.gi += value;
+                this.updateIpRouteConfigCompleted += value;
             }
             remove {
-                this.gi -= value;
+                this.updateIpRouteConfigCompleted -= value;
             }
         }
     }

@@ -14,171 +14,171 @@ namespace VimApi {
             // handler attached here runs only when this operation completes. If two events shared
             // a field, subscribers of one would also be called for the other. The field is null
             // while nothing is subscribed.
-            add { gj += value; }
+            add { updateConsoleIpRouteConfigCompleted += value; }
             // Removing a handler that was never added leaves the list unchanged and does not
             // throw. If the same handler was added more than once, one call removes only its last
             // occurrence.
-            remove { gj -= value; }
+            remove { updateConsoleIpRouteConfigCompleted -= value; }
         }
         
         /// <remarks/>
         public event AddVirtualSwitchCompletedEventHandler AddVirtualSwitchCompleted {
             // Adding the same handler twice means it runs twice on one completion, because
             // delegate combination keeps duplicates.
-            add { gk += value; }
-            remove { gk -= value; }
+            add { addVirtualSwitchCompleted += value; }
+            remove { addVirtualSwitchCompleted -= value; }
         }
         
         /// <remarks/>
         public event RemoveVirtualSwitchCompletedEventHandler RemoveVirtualSwitchCompleted {
             // Pairs with the RemoveVirtualSwitch operation only. Rewiring it to another field
             // would silently route completions to the wrong listeners.
-            add { gl += value; }
-            remove { gl -= value; }
+            add { removeVirtualSwitchCompleted += value; }
+            remove { removeVirtualSwitchCompleted -= value; }
         }
         
         /// <remarks/>
         public event UpdateVirtualSwitchCompletedEventHandler UpdateVirtualSwitchCompleted {
-            add { gm += value; }
-            remove { gm -= value; }
+            add { updateVirtualSwitchCompleted += value; }
+            remove { updateVirtualSwitchCompleted -= value; }
         }
         
         /// <remarks/>
         public event AddPortGroupCompletedEventHandler AddPortGroupCompleted {
-            add { gn += value; }
-            remove { gn -= value; }
+            add { addPortGroupCompleted += value; }
+            remove { addPortGroupCompleted -= value; }
         }
         
         /// <remarks/>
         public event RemovePortGroupCompletedEventHandler RemovePortGroupCompleted {
-            add { go += value; }
-            remove { go -= value; }
+            add { removePortGroupCompleted += value; }
+            remove { removePortGroupCompleted -= value; }
         }
         
         /// <remarks/>
         public event UpdatePortGroupCompletedEventHandler UpdatePortGroupCompleted {
-            add { gp += value; }
-            remove { gp -= value; }
+            add { updatePortGroupCompleted += value; }
+            remove { updatePortGroupCompleted -= value; }
         }
         
         /// <remarks/>
         public event UpdatePhysicalNicLinkSpeedCompletedEventHandler UpdatePhysicalNicLinkSpeedCompleted {
-            // Same pattern as the virtual switch events. The field name gq stands as declared in
+            // Same pattern as the virtual switch events. The field name updatePhysicalNicLinkSpeedCompleted stands as declared in
             // the rest of the class.
-            add { gq += value; }
-            remove { gq -= value; }
+            add { updatePhysicalNicLinkSpeedCompleted += value; }
+            remove { updatePhysicalNicLinkSpeedCompleted -= value; }
         }
         
         /// <remarks/>
         public event QueryNetworkHintCompletedEventHandler QueryNetworkHintCompleted {
-            add { gr += value; }
-            remove { gr -= value; }
+            add { queryNetworkHintCompleted += value; }
+            remove { queryNetworkHintCompleted -= value; }
         }
         
         /// <remarks/>
         public event AddVirtualNicCompletedEventHandler AddVirtualNicCompleted {
-            add { gs += value; }
-            remove { gs -= value; }
+            add { addVirtualNicCompleted += value; }
+            remove { addVirtualNicCompleted -= value; }
         }
         
         /// <remarks/>
         public event RemoveVirtualNicCompletedEventHandler RemoveVirtualNicCompleted {
-            add { gt += value; }
-            remove { gt -= value; }
+            add { removeVirtualNicCompleted += value; }
+            remove { removeVirtualNicCompleted -= value; }
         }
         
         /// <remarks/>
         public event UpdateVirtualNicCompletedEventHandler UpdateVirtualNicCompleted {
-            add { gu += value; }
-            remove { gu -= value; }
+            add { updateVirtualNicCompleted += value; }
+            remove { updateVirtualNicCompleted -= value; }
         }
         
         /// <remarks/>
         public event AddServiceConsoleVirtualNicCompletedEventHandler AddServiceConsoleVirtualNicCompleted {
-            add { gv += value; }
-            remove { gv -= value; }
+            add { addServiceConsoleVirtualNicCompleted += value; }
+            remove { addServiceConsoleVirtualNicCompleted -= value; }
         }
         
         /// <remarks/>
         public event RemoveServiceConsoleVirtualNicCompletedEventHandler RemoveServiceConsoleVirtualNicCompleted {
-            add { gw += value; }
-            remove { gw -= value; }
+            add { removeServiceConsoleVirtualNicCompleted += value; }
+            remove { removeServiceConsoleVirtualNicCompleted -= value; }
         }
         
         /// <remarks/>
         public event UpdateServiceConsoleVirtualNicCompletedEventHandler UpdateServiceConsoleVirtualNicCompleted {
-            add { gx += value; }
-            remove { gx -= value; }
+            add { updateServiceConsoleVirtualNicCompleted += value; }
+            remove { updateServiceConsoleVirtualNicCompleted -= value; }
         }
         
         /// <remarks/>
         public event RestartServiceConsoleVirtualNicCompletedEventHandler RestartServiceConsoleVirtualNicCompleted {
-            add { gy += value; }
-            remove { gy -= value; }
+            add { restartServiceConsoleVirtualNicCompleted += value; }
+            remove { restartServiceConsoleVirtualNicCompleted -= value; }
         }
         
         /// <remarks/>
         public event RefreshNetworkSystemCompletedEventHandler RefreshNetworkSystemCompleted {
-            add { gz += value; }
-            remove { gz -= value; }
+            add { refreshNetworkSystemCompleted += value; }
+            remove { refreshNetworkSystemCompleted -= value; }
         }
         
         /// <remarks/>
         public event UpdateServicePolicyCompletedEventHandler UpdateServicePolicyCompleted {
             // Service-control events start here. They still keep one field per event, so stopping
             // a service never notifies StartServiceCompleted subscribers.
-            add { ha += value; }
-            remove { ha -= value; }
+            add { updateServicePolicyCompleted += value; }
+            remove { updateServicePolicyCompleted -= value; }
         }
         
         /// <remarks/>
         public event StartServiceCompletedEventHandler StartServiceCompleted {
-            add { hb += value; }
-            remove { hb -= value; }
+            add { startServiceCompleted += value; }
+            remove { startServiceCompleted -= value; }
         }
         
         /// <remarks/>
         public event StopServiceCompletedEventHandler StopServiceCompleted {
-            add { hc += value; }
-            remove { hc -= value; }
+            add { stopServiceCompleted += value; }
+            remove { stopServiceCompleted -= value; }
         }
         
         /// <remarks/>
         public event RestartServiceCompletedEventHandler RestartServiceCompleted {
-            add { hd += value; }
-            remove { hd -= value; }
+            add { restartServiceCompleted += value; }
+            remove { restartServiceCompleted -= value; }
         }
         
         /// <remarks/>
         public event UninstallServiceCompletedEventHandler UninstallServiceCompleted {
-            add { he += value; }
-            remove { he -= value; }
+            add { uninstallServiceCompleted += value; }
+            remove { uninstallServiceCompleted -= value; }
         }
         
         /// <remarks/>
         public event RefreshServicesCompletedEventHandler RefreshServicesCompleted {
-            add { hf += value; }
-            remove { hf -= value; }
+            add { refreshServicesCompleted += value; }
+            remove { refreshServicesCompleted -= value; }
         }
         
         /// <remarks/>
         public event CheckIfMasterSnmpAgentRunningCompletedEventHandler CheckIfMasterSnmpAgentRunningCompleted {
             // SNMP agent events follow the same add and remove rules. A subscriber should detach
             // after use to avoid being kept alive by this client instance.
-            add { hg += value; }
-            remove { hg -= value; }
+            add { checkIfMasterSnmpAgentRunningCompleted += value; }
+            remove { checkIfMasterSnmpAgentRunningCompleted -= value; }
         }
         
         /// <remarks/>
         public event UpdateSnmpConfigCompletedEventHandler UpdateSnmpConfigCompleted {
-            add { hh += value; }
-            remove { hh -= value; }
+            add { updateSnmpConfigCompleted += value; }
+            remove { updateSnmpConfigCompleted -= value; }
         }
         
         /// <remarks/>
         public event RestartMasterSnmpAgentCompletedEventHandler RestartMasterSnmpAgentCompleted {
-            add { hi += value; }
-            remove { hi -= value; }
+            add { restartMasterSnmpAgentCompleted += value; }
+            remove { restartMasterSnmpAgentCompleted -= value; }
         }
     }
 }

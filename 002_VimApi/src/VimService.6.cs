@@ -102,12 +102,12 @@ namespace VimApi {
         /// result is dropped, and any error is dropped with it.
         /// </summary>
         private void OnDestroyPropertyFilterOperationCompleted(object arg) {
-            if ((this.DestroyPropertyFilterCompleted != null)) {
+            if ((this.DestroyPropertyFilterCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A void operation has no results to carry, so the plain AsyncCompletedEventArgs
                 // passes on only the error, the cancel flag and the caller's userState.
                 // Subscribers must check Error before treating the call as having succeeded.
-                this.DestroyPropertyFilterCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DestroyPropertyFilterCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -159,12 +159,12 @@ namespace VimApi {
         }
         
         private void OnCreateFilterOperationCompleted(object arg) {
-            if ((this.CreateFilterCompleted != null)) {
+            if ((this.CreateFilterCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The results array is handed to the derived event args, so its Result getter
                 // applies the same index-zero cast as the blocking form and rethrows Error when it
                 // is read.
-                this.CreateFilterCompleted(this, new CreateFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateFilterCompletedEvent(this, new CreateFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -212,9 +212,9 @@ namespace VimApi {
         }
         
         private void OnRetrievePropertiesOperationCompleted(object arg) {
-            if ((this.RetrievePropertiesCompleted != null)) {
+            if ((this.RetrievePropertiesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RetrievePropertiesCompleted(this, new RetrievePropertiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RetrievePropertiesCompletedEvent(this, new RetrievePropertiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -260,9 +260,9 @@ namespace VimApi {
         }
         
         private void OnCheckForUpdatesOperationCompleted(object arg) {
-            if ((this.CheckForUpdatesCompleted != null)) {
+            if ((this.CheckForUpdatesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CheckForUpdatesCompleted(this, new CheckForUpdatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckForUpdatesCompletedEvent(this, new CheckForUpdatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -311,9 +311,9 @@ namespace VimApi {
         }
         
         private void OnWaitForUpdatesOperationCompleted(object arg) {
-            if ((this.WaitForUpdatesCompleted != null)) {
+            if ((this.WaitForUpdatesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.WaitForUpdatesCompleted(this, new WaitForUpdatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WaitForUpdatesCompletedEvent(this, new WaitForUpdatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -352,9 +352,9 @@ namespace VimApi {
         }
         
         private void OnCancelWaitForUpdatesOperationCompleted(object arg) {
-            if ((this.CancelWaitForUpdatesCompleted != null)) {
+            if ((this.CancelWaitForUpdatesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CancelWaitForUpdatesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CancelWaitForUpdatesCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -404,9 +404,9 @@ namespace VimApi {
         }
         
         private void OnAddAuthorizationRoleOperationCompleted(object arg) {
-            if ((this.AddAuthorizationRoleCompleted != null)) {
+            if ((this.AddAuthorizationRoleCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddAuthorizationRoleCompleted(this, new AddAuthorizationRoleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddAuthorizationRoleCompletedEvent(this, new AddAuthorizationRoleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

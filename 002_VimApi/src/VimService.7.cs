@@ -55,7 +55,7 @@ namespace VimApi {
         private void OnMoveInto_TaskOperationCompleted(object arg) {
             // With no subscriber the result and any error of the call are discarded. For the
             // event-based form, failures are visible only through this event.
-            if ((this.MoveInto_TaskCompleted != null)) {
+            if ((this.MoveInto_TaskCompletedEvent != null)) {
                 // The base class always completes an InvokeAsync call with
                 // InvokeCompletedEventArgs, so this cast holds for any arg posted through the
                 // delegate registered above.
@@ -63,7 +63,7 @@ namespace VimApi {
                 // The whole Results array is handed over, and the typed event args read the return
                 // value from it. An errored or cancelled call still raises the event, with Error
                 // or Cancelled set.
-                this.MoveInto_TaskCompleted(this, new MoveInto_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MoveInto_TaskCompletedEvent(this, new MoveInto_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -120,10 +120,10 @@ namespace VimApi {
         }
         
         private void OnMoveHostInto_TaskOperationCompleted(object arg) {
-            if ((this.MoveHostInto_TaskCompleted != null)) {
+            if ((this.MoveHostInto_TaskCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Typed args receive the Results array, and their result is read from index 0.
-                this.MoveHostInto_TaskCompleted(this, new MoveHostInto_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MoveHostInto_TaskCompletedEvent(this, new MoveHostInto_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -171,11 +171,11 @@ namespace VimApi {
         }
         
         private void OnAddCustomFieldDefOperationCompleted(object arg) {
-            if ((this.AddCustomFieldDefCompleted != null)) {
+            if ((this.AddCustomFieldDefCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Typed args receive the Results array, and the CustomFieldDef is read from index
                 // 0.
-                this.AddCustomFieldDefCompleted(this, new AddCustomFieldDefCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddCustomFieldDefCompletedEvent(this, new AddCustomFieldDefCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -221,11 +221,11 @@ namespace VimApi {
         }
         
         private void OnRemoveCustomFieldDefOperationCompleted(object arg) {
-            if ((this.RemoveCustomFieldDefCompleted != null)) {
+            if ((this.RemoveCustomFieldDefCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Operations without a return value use plain AsyncCompletedEventArgs, which
                 // carries only Error, Cancelled and UserState.
-                this.RemoveCustomFieldDefCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveCustomFieldDefCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -270,10 +270,10 @@ namespace VimApi {
         }
         
         private void OnRenameCustomFieldDefOperationCompleted(object arg) {
-            if ((this.RenameCustomFieldDefCompleted != null)) {
+            if ((this.RenameCustomFieldDefCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // No result exists, so only the error, cancellation flag and state are passed on.
-                this.RenameCustomFieldDefCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RenameCustomFieldDefCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -324,10 +324,10 @@ namespace VimApi {
         }
         
         private void OnSetFieldOperationCompleted(object arg) {
-            if ((this.SetFieldCompleted != null)) {
+            if ((this.SetFieldCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // No result exists, so only the error, cancellation flag and state are passed on.
-                this.SetFieldCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetFieldCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -376,10 +376,10 @@ namespace VimApi {
         }
         
         private void OnDoesCustomizationSpecExistOperationCompleted(object arg) {
-            if ((this.DoesCustomizationSpecExistCompleted != null)) {
+            if ((this.DoesCustomizationSpecExistCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Typed args receive the Results array, and the bool is read from index 0.
-                this.DoesCustomizationSpecExistCompleted(this, new DoesCustomizationSpecExistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DoesCustomizationSpecExistCompletedEvent(this, new DoesCustomizationSpecExistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -427,10 +427,10 @@ namespace VimApi {
         }
         
         private void OnGetCustomizationSpecOperationCompleted(object arg) {
-            if ((this.GetCustomizationSpecCompleted != null)) {
+            if ((this.getCustomizationSpecCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Typed args receive the Results array, and the item is read from index 0.
-                this.GetCustomizationSpecCompleted(this, new GetCustomizationSpecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCustomizationSpecCompleted(this, new GetCustomizationSpecCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -474,10 +474,10 @@ namespace VimApi {
         }
         
         private void OnCreateCustomizationSpecOperationCompleted(object arg) {
-            if ((this.CreateCustomizationSpecCompleted != null)) {
+            if ((this.createCustomizationSpecCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // No result exists, so only the error, cancellation flag and state are passed on.
-                this.CreateCustomizationSpecCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createCustomizationSpecCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -520,10 +520,10 @@ namespace VimApi {
         }
         
         private void OnOverwriteCustomizationSpecOperationCompleted(object arg) {
-            if ((this.OverwriteCustomizationSpecCompleted != null)) {
+            if ((this.overwriteCustomizationSpecCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // No result exists, so only the error, cancellation flag and state are passed on.
-                this.OverwriteCustomizationSpecCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.overwriteCustomizationSpecCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -567,10 +567,10 @@ namespace VimApi {
         }
         
         private void OnDeleteCustomizationSpecOperationCompleted(object arg) {
-            if ((this.DeleteCustomizationSpecCompleted != null)) {
+            if ((this.deleteCustomizationSpecCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // No result exists, so only the error, cancellation flag and state are passed on.
-                this.DeleteCustomizationSpecCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteCustomizationSpecCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -617,10 +617,10 @@ namespace VimApi {
         }
         
         private void OnDuplicateCustomizationSpecOperationCompleted(object arg) {
-            if ((this.DuplicateCustomizationSpecCompleted != null)) {
+            if ((this.duplicateCustomizationSpecCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // No result exists, so only the error, cancellation flag and state are passed on.
-                this.DuplicateCustomizationSpecCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.duplicateCustomizationSpecCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -667,10 +667,10 @@ namespace VimApi {
         }
         
         private void OnRenameCustomizationSpecOperationCompleted(object arg) {
-            if ((this.RenameCustomizationSpecCompleted != null)) {
+            if ((this.renameCustomizationSpecCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // No result exists, so only the error, cancellation flag and state are passed on.
-                this.RenameCustomizationSpecCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.renameCustomizationSpecCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -720,10 +720,10 @@ namespace VimApi {
         }
         
         private void OnCustomizationSpecItemToXmlOperationCompleted(object arg) {
-            if ((this.CustomizationSpecItemToXmlCompleted != null)) {
+            if ((this.customizationSpecItemToXmlCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Typed args receive the Results array, and the XML string is read from index 0.
-                this.CustomizationSpecItemToXmlCompleted(this, new CustomizationSpecItemToXmlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.customizationSpecItemToXmlCompleted(this, new CustomizationSpecItemToXmlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -78,11 +78,11 @@ namespace VimApi {
         private void OnMoveIntoFolder_TaskOperationCompleted(object arg) {
             // If nothing is subscribed to MoveIntoFolder_TaskCompleted, the result and any error
             // are dropped here and nothing is thrown.
-            if ((this.MoveIntoFolder_TaskCompleted != null)) {
+            if ((this.moveIntoFolder_TaskCompleted != null)) {
                 // arg is the InvokeCompletedEventArgs that InvokeAsync built. Results, Error,
                 // Cancelled and UserState are passed on unchanged.
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.MoveIntoFolder_TaskCompleted(this, new MoveIntoFolder_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.moveIntoFolder_TaskCompleted(this, new MoveIntoFolder_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -131,9 +131,9 @@ namespace VimApi {
         }
 
         private void OnCreateVM_TaskOperationCompleted(object arg) {
-            if ((this.CreateVM_TaskCompleted != null)) {
+            if ((this.createVM_TaskCompleted != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.CreateVM_TaskCompleted(this, new CreateVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createVM_TaskCompleted(this, new CreateVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -189,9 +189,9 @@ namespace VimApi {
         }
 
         private void OnRegisterVM_TaskOperationCompleted(object arg) {
-            if ((this.RegisterVM_TaskCompleted != null)) {
+            if ((this.registerVM_TaskCompleted != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.RegisterVM_TaskCompleted(this, new RegisterVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.registerVM_TaskCompleted(this, new RegisterVM_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -233,9 +233,9 @@ namespace VimApi {
         }
 
         private void OnCreateClusterOperationCompleted(object arg) {
-            if ((this.CreateClusterCompleted != null)) {
+            if ((this.createClusterCompleted != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.CreateClusterCompleted(this, new CreateClusterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createClusterCompleted(this, new CreateClusterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -277,9 +277,9 @@ namespace VimApi {
         }
 
         private void OnAddStandaloneHost_TaskOperationCompleted(object arg) {
-            if ((this.AddStandaloneHost_TaskCompleted != null)) {
+            if ((this.addStandaloneHost_TaskCompleted != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.AddStandaloneHost_TaskCompleted(this, new AddStandaloneHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addStandaloneHost_TaskCompleted(this, new AddStandaloneHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -318,9 +318,9 @@ namespace VimApi {
         }
 
         private void OnCreateDatacenterOperationCompleted(object arg) {
-            if ((this.CreateDatacenterCompleted != null)) {
+            if ((this.createDatacenterCompleted != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.CreateDatacenterCompleted(this, new CreateDatacenterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createDatacenterCompleted(this, new CreateDatacenterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -356,9 +356,9 @@ namespace VimApi {
         }
 
         private void OnUnregisterAndDestroy_TaskOperationCompleted(object arg) {
-            if ((this.UnregisterAndDestroy_TaskCompleted != null)) {
+            if ((this.unregisterAndDestroy_TaskCompleted != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.UnregisterAndDestroy_TaskCompleted(this, new UnregisterAndDestroy_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.unregisterAndDestroy_TaskCompleted(this, new UnregisterAndDestroy_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -403,11 +403,11 @@ namespace VimApi {
         }
 
         private void OnSetCollectorPageSizeOperationCompleted(object arg) {
-            if ((this.SetCollectorPageSizeCompleted != null)) {
+            if ((this.setCollectorPageSizeCompleted != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
                 // With no result to carry, completion uses plain AsyncCompletedEventArgs and
                 // invokeArgs.Results is ignored.
-                this.SetCollectorPageSizeCompleted(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setCollectorPageSizeCompleted(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -443,11 +443,11 @@ namespace VimApi {
         }
 
         private void OnRewindCollectorOperationCompleted(object arg) {
-            if ((this.RewindCollectorCompleted != null)) {
+            if ((this.rewindCollectorCompleted != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
                 // Only error, cancellation and user state are reported, because there is no
                 // result.
-                this.RewindCollectorCompleted(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rewindCollectorCompleted(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -479,10 +479,10 @@ namespace VimApi {
         }
 
         private void OnResetCollectorOperationCompleted(object arg) {
-            if ((this.ResetCollectorCompleted != null)) {
+            if ((this.resetCollectorCompleted != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
                 // No result is carried, so subscribers can only inspect Error and Cancelled.
-                this.ResetCollectorCompleted(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.resetCollectorCompleted(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -516,9 +516,9 @@ namespace VimApi {
         }
 
         private void OnDestroyCollectorOperationCompleted(object arg) {
-            if ((this.DestroyCollectorCompleted != null)) {
+            if ((this.destroyCollectorCompleted != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.DestroyCollectorCompleted(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.destroyCollectorCompleted(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -559,11 +559,11 @@ namespace VimApi {
         }
 
         private void OnQueryHostConnectionInfoOperationCompleted(object arg) {
-            if ((this.QueryHostConnectionInfoCompleted != null)) {
+            if ((this.queryHostConnectionInfoCompleted != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
                 // The Results array from InvokeAsync is handed to the event args, which hold the
                 // HostConnectInfo.
-                this.QueryHostConnectionInfoCompleted(this, new QueryHostConnectionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryHostConnectionInfoCompleted(this, new QueryHostConnectionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -600,11 +600,11 @@ namespace VimApi {
         }
 
         private void OnUpdateSystemResourcesOperationCompleted(object arg) {
-            if ((this.UpdateSystemResourcesCompleted != null)) {
+            if ((this.updateSystemResourcesCompleted != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
                 // This operation has no result, so plain AsyncCompletedEventArgs carries only
                 // error, cancellation and state.
-                this.UpdateSystemResourcesCompleted(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateSystemResourcesCompleted(this, new AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -1,11 +1,6 @@
 namespace VimApi {
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="VimBinding", Namespace="urn:vim2")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimService2010.XmlSerializers")]
     public partial class VimService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public event StopMasterSnmpAgentCompletedEventHandler StopMasterSnmpAgentCompleted;
 

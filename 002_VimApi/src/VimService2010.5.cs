@@ -59,11 +59,11 @@ namespace VimApi {
         private void OnRemoveAuthorizationRoleOperationCompleted(object arg) {
             // With no handler subscribed, the outcome is dropped. Errors from the async form are
             // never thrown, so a caller that needs them must subscribe before calling.
-            if ((this.RemoveAuthorizationRoleCompleted != null)) {
+            if ((this.RemoveAuthorizationRoleCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The operation returns nothing, so AsyncCompletedEventArgs carries only Error,
                 // Cancelled and UserState. A handler must check Error itself.
-                this.RemoveAuthorizationRoleCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveAuthorizationRoleCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -120,11 +120,11 @@ namespace VimApi {
         }
         
         private void OnUpdateAuthorizationRoleOperationCompleted(object arg) {
-            if ((this.UpdateAuthorizationRoleCompleted != null)) {
+            if ((this.UpdateAuthorizationRoleCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The arguments carry no Results because nothing is returned. Success is shown
                 // only by Error being null and Cancelled being false.
-                this.UpdateAuthorizationRoleCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateAuthorizationRoleCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -171,10 +171,10 @@ namespace VimApi {
         }
         
         private void OnMergePermissionsOperationCompleted(object arg) {
-            if ((this.MergePermissionsCompleted != null)) {
+            if ((this.MergePermissionsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Without a subscriber, a failed merge from the async form goes unnoticed.
-                this.MergePermissionsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MergePermissionsCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -223,12 +223,12 @@ namespace VimApi {
         }
         
         private void OnRetrieveRolePermissionsOperationCompleted(object arg) {
-            if ((this.RetrieveRolePermissionsCompleted != null)) {
+            if ((this.RetrieveRolePermissionsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // This event-args type is given invokeArgs.Results so the handler can read the
                 // permission array. On error or cancellation, the handler must not read the
                 // result.
-                this.RetrieveRolePermissionsCompleted(this, new RetrieveRolePermissionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RetrieveRolePermissionsCompletedEvent(this, new RetrieveRolePermissionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -281,10 +281,10 @@ namespace VimApi {
         }
         
         private void OnRetrieveEntityPermissionsOperationCompleted(object arg) {
-            if ((this.RetrieveEntityPermissionsCompleted != null)) {
+            if ((this.RetrieveEntityPermissionsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results are passed through so the handler can read the permissions.
-                this.RetrieveEntityPermissionsCompleted(this, new RetrieveEntityPermissionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RetrieveEntityPermissionsCompletedEvent(this, new RetrieveEntityPermissionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -330,10 +330,10 @@ namespace VimApi {
         }
         
         private void OnRetrieveAllPermissionsOperationCompleted(object arg) {
-            if ((this.RetrieveAllPermissionsCompleted != null)) {
+            if ((this.RetrieveAllPermissionsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Without a subscriber, both the result and any error are discarded.
-                this.RetrieveAllPermissionsCompleted(this, new RetrieveAllPermissionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RetrieveAllPermissionsCompletedEvent(this, new RetrieveAllPermissionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -382,11 +382,11 @@ namespace VimApi {
         }
         
         private void OnSetEntityPermissionsOperationCompleted(object arg) {
-            if ((this.SetEntityPermissionsCompleted != null)) {
+            if ((this.SetEntityPermissionsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The arguments carry no result. Check Error to learn whether the permissions were
                 // applied.
-                this.SetEntityPermissionsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetEntityPermissionsCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -435,10 +435,10 @@ namespace VimApi {
         }
         
         private void OnResetEntityPermissionsOperationCompleted(object arg) {
-            if ((this.ResetEntityPermissionsCompleted != null)) {
+            if ((this.ResetEntityPermissionsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // As with the other void operations, Error is the only sign of failure.
-                this.ResetEntityPermissionsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ResetEntityPermissionsCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -489,10 +489,10 @@ namespace VimApi {
         }
         
         private void OnRemoveEntityPermissionOperationCompleted(object arg) {
-            if ((this.RemoveEntityPermissionCompleted != null)) {
+            if ((this.RemoveEntityPermissionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Without a handler, a failed removal from the async form is not seen.
-                this.RemoveEntityPermissionCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveEntityPermissionCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -545,11 +545,11 @@ namespace VimApi {
         }
         
         private void OnReconfigureCluster_TaskOperationCompleted(object arg) {
-            if ((this.ReconfigureCluster_TaskCompleted != null)) {
+            if ((this.ReconfigureCluster_TaskCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // This event-args type is given Results so the handler can read the returned
                 // reference. The handler must not read it when Error is set.
-                this.ReconfigureCluster_TaskCompleted(this, new ReconfigureCluster_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReconfigureCluster_TaskCompletedEvent(this, new ReconfigureCluster_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -594,10 +594,10 @@ namespace VimApi {
         }
         
         private void OnApplyRecommendationOperationCompleted(object arg) {
-            if ((this.ApplyRecommendationCompleted != null)) {
+            if ((this.ApplyRecommendationCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // There is no result. Error shows whether the recommendation was applied.
-                this.ApplyRecommendationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ApplyRecommendationCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -649,10 +649,10 @@ namespace VimApi {
         }
         
         private void OnRecommendHostsForVmOperationCompleted(object arg) {
-            if ((this.RecommendHostsForVmCompleted != null)) {
+            if ((this.RecommendHostsForVmCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results are passed through so the handler can read the recommendations.
-                this.RecommendHostsForVmCompleted(this, new RecommendHostsForVmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RecommendHostsForVmCompletedEvent(this, new RecommendHostsForVmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -708,11 +708,11 @@ namespace VimApi {
         }
         
         private void OnAddHost_TaskOperationCompleted(object arg) {
-            if ((this.AddHost_TaskCompleted != null)) {
+            if ((this.AddHost_TaskCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The returned reference reaches the handler only through these event args. Do not
                 // read it when Error is set.
-                this.AddHost_TaskCompleted(this, new AddHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddHost_TaskCompletedEvent(this, new AddHost_TaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -50,16 +50,16 @@ namespace VimApi {
         }
         
         private void OnUpdateSnmpConfigOperationCompleted(object arg) {
-            // When hh is null the completion is dropped, and any error in invokeArgs.Error is
+            // When updateSnmpConfigCompleted is null the completion is dropped, and any error in invokeArgs.Error is
             // dropped with it. Nothing else sees the outcome of a call started through
             // UpdateSnmpConfigAsync.
-            if ((this.hh != null)) {
+            if ((this.updateSnmpConfigCompleted != null)) {
                 // The cast holds only while this callback is handed to InvokeAsync, which always
                 // posts an InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // This operation returns nothing, so only Error, Cancelled and UserState are
                 // passed on and invokeArgs.Results is left out.
-                this.hh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateSnmpConfigCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -102,11 +102,11 @@ namespace VimApi {
         }
         
         private void OnRestartMasterSnmpAgentOperationCompleted(object arg) {
-            // When hi is null, a restart issued through the event form completes without any
+            // When restartMasterSnmpAgentCompleted is null, a restart issued through the event form completes without any
             // notice of success or failure.
-            if ((this.hi != null)) {
+            if ((this.restartMasterSnmpAgentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hi(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.restartMasterSnmpAgentCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -143,10 +143,10 @@ namespace VimApi {
         }
         
         private void OnStopMasterSnmpAgentOperationCompleted(object arg) {
-            // When hj is null, errors from the event form of this stop call go unobserved.
-            if ((this.hj != null)) {
+            // When StopMasterSnmpAgentCompleted is null, errors from the event form of this stop call go unobserved.
+            if ((this.StopMasterSnmpAgentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.StopMasterSnmpAgentCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -204,11 +204,11 @@ namespace VimApi {
         }
         
         private void OnRetrieveDiskPartitionInfoOperationCompleted(object arg) {
-            if ((this.hk != null)) {
+            if ((this.RetrieveDiskPartitionInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Unlike the void operations, the whole Results array goes into the event args,
                 // because the returned partition info travels there.
-                this.hk(this, new RetrieveDiskPartitionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RetrieveDiskPartitionInfoCompleted(this, new RetrieveDiskPartitionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -260,11 +260,11 @@ namespace VimApi {
         }
         
         private void OnComputeDiskPartitionInfoOperationCompleted(object arg) {
-            if ((this.hl != null)) {
+            if ((this.ComputeDiskPartitionInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The event args take invokeArgs.Results as a whole, and the single
                 // HostDiskPartitionInfo travels inside it.
-                this.hl(this, new ComputeDiskPartitionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ComputeDiskPartitionInfoCompleted(this, new ComputeDiskPartitionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -310,11 +310,11 @@ namespace VimApi {
         }
         
         private void OnUpdateDiskPartitionsOperationCompleted(object arg) {
-            // When hm is null, the outcome of a partition update started through the event form is
+            // When UpdateDiskPartitionsCompleted is null, the outcome of a partition update started through the event form is
             // discarded.
-            if ((this.hm != null)) {
+            if ((this.UpdateDiskPartitionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateDiskPartitionsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -360,11 +360,11 @@ namespace VimApi {
         }
         
         private void OnFormatVmfsOperationCompleted(object arg) {
-            if ((this.hn != null)) {
+            if ((this.FormatVmfsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results are forwarded here because FormatVmfs returns a value. Error is
                 // forwarded as well, so a handler must check it before reading the result.
-                this.hn(this, new FormatVmfsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FormatVmfsCompleted(this, new FormatVmfsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -401,10 +401,10 @@ namespace VimApi {
         }
         
         private void OnRescanVmfsOperationCompleted(object arg) {
-            // When ho is null, the completion and any error are dropped.
-            if ((this.ho != null)) {
+            // When RescanVmfsCompleted is null, the completion and any error are dropped.
+            if ((this.RescanVmfsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ho(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RescanVmfsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -450,10 +450,10 @@ namespace VimApi {
         }
         
         private void OnAttachVmfsExtentOperationCompleted(object arg) {
-            // When hp is null, the completion and any error are dropped.
-            if ((this.hp != null)) {
+            // When AttachVmfsExtentCompleted is null, the completion and any error are dropped.
+            if ((this.AttachVmfsExtentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AttachVmfsExtentCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -495,10 +495,10 @@ namespace VimApi {
         }
         
         private void OnUpgradeVmfsOperationCompleted(object arg) {
-            // When hq is null, the completion and any error are dropped.
-            if ((this.hq != null)) {
+            // When UpgradeVmfsCompleted is null, the completion and any error are dropped.
+            if ((this.UpgradeVmfsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpgradeVmfsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -535,10 +535,10 @@ namespace VimApi {
         }
         
         private void OnUpgradeVmLayoutOperationCompleted(object arg) {
-            // When hr is null, the completion and any error are dropped.
-            if ((this.hr != null)) {
+            // When UpgradeVmLayoutCompleted is null, the completion and any error are dropped.
+            if ((this.UpgradeVmLayoutCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hr(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpgradeVmLayoutCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -580,10 +580,10 @@ namespace VimApi {
         }
         
         private void OnRescanHbaOperationCompleted(object arg) {
-            // When hs is null, the completion and any error are dropped.
-            if ((this.hs != null)) {
+            // When RescanHbaCompleted is null, the completion and any error are dropped.
+            if ((this.RescanHbaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hs(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RescanHbaCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -621,10 +621,10 @@ namespace VimApi {
         }
         
         private void OnRescanAllHbaOperationCompleted(object arg) {
-            // When ht is null, the completion and any error are dropped.
-            if ((this.ht != null)) {
+            // When RescanAllHbaCompleted is null, the completion and any error are dropped.
+            if ((this.RescanAllHbaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ht(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RescanAllHbaCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -668,10 +668,10 @@ namespace VimApi {
         }
         
         private void OnUpdateSoftwareInternetScsiEnabledOperationCompleted(object arg) {
-            // When hu is null, the completion and any error are dropped.
-            if ((this.hu != null)) {
+            // When UpdateSoftwareInternetScsiEnabledCompleted is null, the completion and any error are dropped.
+            if ((this.UpdateSoftwareInternetScsiEnabledCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hu(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateSoftwareInternetScsiEnabledCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

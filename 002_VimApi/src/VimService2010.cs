@@ -8,31 +8,26 @@ namespace VimApi {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="VimBinding", Namespace="urn:vim2")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimService2010.XmlSerializers")]
     public partial class VimService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         /// <remarks/>
         public event GetCustomizationSpecCompletedEventHandler GetCustomizationSpecCompleted {
             add {
-                GetCustomizationSpecCompletedEventHandler current = ac;
+                GetCustomizationSpecCompletedEventHandler current = getCustomizationSpecCompleted;
                 GetCustomizationSpecCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetCustomizationSpecCompletedEventHandler updated = (GetCustomizationSpecCompletedEventHandler)Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ac, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref getCustomizationSpecCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
             remove {
-                GetCustomizationSpecCompletedEventHandler current = ac;
+                GetCustomizationSpecCompletedEventHandler current = getCustomizationSpecCompleted;
                 GetCustomizationSpecCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetCustomizationSpecCompletedEventHandler updated = (GetCustomizationSpecCompletedEventHandler)Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ac, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref getCustomizationSpecCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
         }
@@ -40,21 +35,21 @@ namespace VimApi {
         /// <remarks/>
         public event CreateCustomizationSpecCompletedEventHandler CreateCustomizationSpecCompleted {
             add {
-                CreateCustomizationSpecCompletedEventHandler current = ad;
+                CreateCustomizationSpecCompletedEventHandler current = createCustomizationSpecCompleted;
                 CreateCustomizationSpecCompletedEventHandler previous;
                 do {
                     previous = current;
                     CreateCustomizationSpecCompletedEventHandler updated = (CreateCustomizationSpecCompletedEventHandler)Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ad, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref createCustomizationSpecCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
             remove {
-                CreateCustomizationSpecCompletedEventHandler current = ad;
+                CreateCustomizationSpecCompletedEventHandler current = createCustomizationSpecCompleted;
                 CreateCustomizationSpecCompletedEventHandler previous;
                 do {
                     previous = current;
                     CreateCustomizationSpecCompletedEventHandler updated = (CreateCustomizationSpecCompletedEventHandler)Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ad, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref createCustomizationSpecCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
         }
@@ -62,21 +57,21 @@ namespace VimApi {
         /// <remarks/>
         public event OverwriteCustomizationSpecCompletedEventHandler OverwriteCustomizationSpecCompleted {
             add {
-                OverwriteCustomizationSpecCompletedEventHandler current = ae;
+                OverwriteCustomizationSpecCompletedEventHandler current = overwriteCustomizationSpecCompleted;
                 OverwriteCustomizationSpecCompletedEventHandler previous;
                 do {
                     previous = current;
                     OverwriteCustomizationSpecCompletedEventHandler updated = (OverwriteCustomizationSpecCompletedEventHandler)Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ae, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref overwriteCustomizationSpecCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
             remove {
-                OverwriteCustomizationSpecCompletedEventHandler current = ae;
+                OverwriteCustomizationSpecCompletedEventHandler current = overwriteCustomizationSpecCompleted;
                 OverwriteCustomizationSpecCompletedEventHandler previous;
                 do {
                     previous = current;
                     OverwriteCustomizationSpecCompletedEventHandler updated = (OverwriteCustomizationSpecCompletedEventHandler)Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ae, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref overwriteCustomizationSpecCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
         }
@@ -84,21 +79,21 @@ namespace VimApi {
         /// <remarks/>
         public event DeleteCustomizationSpecCompletedEventHandler DeleteCustomizationSpecCompleted {
             add {
-                DeleteCustomizationSpecCompletedEventHandler current = af;
+                DeleteCustomizationSpecCompletedEventHandler current = deleteCustomizationSpecCompleted;
                 DeleteCustomizationSpecCompletedEventHandler previous;
                 do {
                     previous = current;
                     DeleteCustomizationSpecCompletedEventHandler updated = (DeleteCustomizationSpecCompletedEventHandler)Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref af, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref deleteCustomizationSpecCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
             remove {
-                DeleteCustomizationSpecCompletedEventHandler current = af;
+                DeleteCustomizationSpecCompletedEventHandler current = deleteCustomizationSpecCompleted;
                 DeleteCustomizationSpecCompletedEventHandler previous;
                 do {
                     previous = current;
                     DeleteCustomizationSpecCompletedEventHandler updated = (DeleteCustomizationSpecCompletedEventHandler)Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref af, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref deleteCustomizationSpecCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
         }
@@ -106,21 +101,21 @@ namespace VimApi {
         /// <remarks/>
         public event DuplicateCustomizationSpecCompletedEventHandler DuplicateCustomizationSpecCompleted {
             add {
-                DuplicateCustomizationSpecCompletedEventHandler current = ag;
+                DuplicateCustomizationSpecCompletedEventHandler current = duplicateCustomizationSpecCompleted;
                 DuplicateCustomizationSpecCompletedEventHandler previous;
                 do {
                     previous = current;
                     DuplicateCustomizationSpecCompletedEventHandler updated = (DuplicateCustomizationSpecCompletedEventHandler)Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ag, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref duplicateCustomizationSpecCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
             remove {
-                DuplicateCustomizationSpecCompletedEventHandler current = ag;
+                DuplicateCustomizationSpecCompletedEventHandler current = duplicateCustomizationSpecCompleted;
                 DuplicateCustomizationSpecCompletedEventHandler previous;
                 do {
                     previous = current;
                     DuplicateCustomizationSpecCompletedEventHandler updated = (DuplicateCustomizationSpecCompletedEventHandler)Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ag, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref duplicateCustomizationSpecCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
         }
@@ -128,21 +123,21 @@ namespace VimApi {
         /// <remarks/>
         public event RenameCustomizationSpecCompletedEventHandler RenameCustomizationSpecCompleted {
             add {
-                RenameCustomizationSpecCompletedEventHandler current = ah;
+                RenameCustomizationSpecCompletedEventHandler current = renameCustomizationSpecCompleted;
                 RenameCustomizationSpecCompletedEventHandler previous;
                 do {
                     previous = current;
                     RenameCustomizationSpecCompletedEventHandler updated = (RenameCustomizationSpecCompletedEventHandler)Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ah, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref renameCustomizationSpecCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
             remove {
-                RenameCustomizationSpecCompletedEventHandler current = ah;
+                RenameCustomizationSpecCompletedEventHandler current = renameCustomizationSpecCompleted;
                 RenameCustomizationSpecCompletedEventHandler previous;
                 do {
                     previous = current;
                     RenameCustomizationSpecCompletedEventHandler updated = (RenameCustomizationSpecCompletedEventHandler)Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ah, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref renameCustomizationSpecCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
         }
@@ -150,21 +145,21 @@ namespace VimApi {
         /// <remarks/>
         public event CustomizationSpecItemToXmlCompletedEventHandler CustomizationSpecItemToXmlCompleted {
             add {
-                CustomizationSpecItemToXmlCompletedEventHandler current = ai;
+                CustomizationSpecItemToXmlCompletedEventHandler current = customizationSpecItemToXmlCompleted;
                 CustomizationSpecItemToXmlCompletedEventHandler previous;
                 do {
                     previous = current;
                     CustomizationSpecItemToXmlCompletedEventHandler updated = (CustomizationSpecItemToXmlCompletedEventHandler)Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ai, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref customizationSpecItemToXmlCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
             remove {
-                CustomizationSpecItemToXmlCompletedEventHandler current = ai;
+                CustomizationSpecItemToXmlCompletedEventHandler current = customizationSpecItemToXmlCompleted;
                 CustomizationSpecItemToXmlCompletedEventHandler previous;
                 do {
                     previous = current;
                     CustomizationSpecItemToXmlCompletedEventHandler updated = (CustomizationSpecItemToXmlCompletedEventHandler)Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ai, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref customizationSpecItemToXmlCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
         }
@@ -172,21 +167,21 @@ namespace VimApi {
         /// <remarks/>
         public event XmlToCustomizationSpecItemCompletedEventHandler XmlToCustomizationSpecItemCompleted {
             add {
-                XmlToCustomizationSpecItemCompletedEventHandler current = aj;
+                XmlToCustomizationSpecItemCompletedEventHandler current = xmlToCustomizationSpecItemCompleted;
                 XmlToCustomizationSpecItemCompletedEventHandler previous;
                 do {
                     previous = current;
                     XmlToCustomizationSpecItemCompletedEventHandler updated = (XmlToCustomizationSpecItemCompletedEventHandler)Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref aj, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref xmlToCustomizationSpecItemCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
             remove {
-                XmlToCustomizationSpecItemCompletedEventHandler current = aj;
+                XmlToCustomizationSpecItemCompletedEventHandler current = xmlToCustomizationSpecItemCompleted;
                 XmlToCustomizationSpecItemCompletedEventHandler previous;
                 do {
                     previous = current;
                     XmlToCustomizationSpecItemCompletedEventHandler updated = (XmlToCustomizationSpecItemCompletedEventHandler)Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref aj, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref xmlToCustomizationSpecItemCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
         }
@@ -194,21 +189,21 @@ namespace VimApi {
         /// <remarks/>
         public event CheckCustomizationResourcesCompletedEventHandler CheckCustomizationResourcesCompleted {
             add {
-                CheckCustomizationResourcesCompletedEventHandler current = ak;
+                CheckCustomizationResourcesCompletedEventHandler current = checkCustomizationResourcesCompleted;
                 CheckCustomizationResourcesCompletedEventHandler previous;
                 do {
                     previous = current;
                     CheckCustomizationResourcesCompletedEventHandler updated = (CheckCustomizationResourcesCompletedEventHandler)Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ak, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref checkCustomizationResourcesCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
             remove {
-                CheckCustomizationResourcesCompletedEventHandler current = ak;
+                CheckCustomizationResourcesCompletedEventHandler current = checkCustomizationResourcesCompleted;
                 CheckCustomizationResourcesCompletedEventHandler previous;
                 do {
                     previous = current;
                     CheckCustomizationResourcesCompletedEventHandler updated = (CheckCustomizationResourcesCompletedEventHandler)Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ak, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref checkCustomizationResourcesCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
         }
@@ -216,21 +211,21 @@ namespace VimApi {
         /// <remarks/>
         public event QueryConnectionInfoCompletedEventHandler QueryConnectionInfoCompleted {
             add {
-                QueryConnectionInfoCompletedEventHandler current = al;
+                QueryConnectionInfoCompletedEventHandler current = queryConnectionInfoCompleted;
                 QueryConnectionInfoCompletedEventHandler previous;
                 do {
                     previous = current;
                     QueryConnectionInfoCompletedEventHandler updated = (QueryConnectionInfoCompletedEventHandler)Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref al, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref queryConnectionInfoCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
             remove {
-                QueryConnectionInfoCompletedEventHandler current = al;
+                QueryConnectionInfoCompletedEventHandler current = queryConnectionInfoCompleted;
                 QueryConnectionInfoCompletedEventHandler previous;
                 do {
                     previous = current;
                     QueryConnectionInfoCompletedEventHandler updated = (QueryConnectionInfoCompletedEventHandler)Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref al, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref queryConnectionInfoCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
         }
@@ -238,21 +233,21 @@ namespace VimApi {
         /// <remarks/>
         public event RenameDatastoreCompletedEventHandler RenameDatastoreCompleted {
             add {
-                RenameDatastoreCompletedEventHandler current = am;
+                RenameDatastoreCompletedEventHandler current = renameDatastoreCompleted;
                 RenameDatastoreCompletedEventHandler previous;
                 do {
                     previous = current;
                     RenameDatastoreCompletedEventHandler updated = (RenameDatastoreCompletedEventHandler)Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref am, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref renameDatastoreCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
             remove {
-                RenameDatastoreCompletedEventHandler current = am;
+                RenameDatastoreCompletedEventHandler current = renameDatastoreCompleted;
                 RenameDatastoreCompletedEventHandler previous;
                 do {
                     previous = current;
                     RenameDatastoreCompletedEventHandler updated = (RenameDatastoreCompletedEventHandler)Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref am, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref renameDatastoreCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
         }
@@ -260,21 +255,21 @@ namespace VimApi {
         /// <remarks/>
         public event RefreshDatastoreCompletedEventHandler RefreshDatastoreCompleted {
             add {
-                RefreshDatastoreCompletedEventHandler current = an;
+                RefreshDatastoreCompletedEventHandler current = refreshDatastoreCompleted;
                 RefreshDatastoreCompletedEventHandler previous;
                 do {
                     previous = current;
                     RefreshDatastoreCompletedEventHandler updated = (RefreshDatastoreCompletedEventHandler)Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref an, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref refreshDatastoreCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
             remove {
-                RefreshDatastoreCompletedEventHandler current = an;
+                RefreshDatastoreCompletedEventHandler current = refreshDatastoreCompleted;
                 RefreshDatastoreCompletedEventHandler previous;
                 do {
                     previous = current;
                     RefreshDatastoreCompletedEventHandler updated = (RefreshDatastoreCompletedEventHandler)Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref an, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref refreshDatastoreCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
         }
@@ -282,21 +277,21 @@ namespace VimApi {
         /// <remarks/>
         public event DestroyDatastoreCompletedEventHandler DestroyDatastoreCompleted {
             add {
-                DestroyDatastoreCompletedEventHandler current = ao;
+                DestroyDatastoreCompletedEventHandler current = destroyDatastoreCompleted;
                 DestroyDatastoreCompletedEventHandler previous;
                 do {
                     previous = current;
                     DestroyDatastoreCompletedEventHandler updated = (DestroyDatastoreCompletedEventHandler)Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ao, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref destroyDatastoreCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
             remove {
-                DestroyDatastoreCompletedEventHandler current = ao;
+                DestroyDatastoreCompletedEventHandler current = destroyDatastoreCompleted;
                 DestroyDatastoreCompletedEventHandler previous;
                 do {
                     previous = current;
                     DestroyDatastoreCompletedEventHandler updated = (DestroyDatastoreCompletedEventHandler)Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ao, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref destroyDatastoreCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
         }
@@ -304,21 +299,21 @@ namespace VimApi {
         /// <remarks/>
         public event QueryDescriptionsCompletedEventHandler QueryDescriptionsCompleted {
             add {
-                QueryDescriptionsCompletedEventHandler current = ap;
+                QueryDescriptionsCompletedEventHandler current = queryDescriptionsCompleted;
                 QueryDescriptionsCompletedEventHandler previous;
                 do {
                     previous = current;
                     QueryDescriptionsCompletedEventHandler updated = (QueryDescriptionsCompletedEventHandler)Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ap, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref queryDescriptionsCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
             remove {
-                QueryDescriptionsCompletedEventHandler current = ap;
+                QueryDescriptionsCompletedEventHandler current = queryDescriptionsCompleted;
                 QueryDescriptionsCompletedEventHandler previous;
                 do {
                     previous = current;
                     QueryDescriptionsCompletedEventHandler updated = (QueryDescriptionsCompletedEventHandler)Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ap, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref queryDescriptionsCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
         }
@@ -326,21 +321,21 @@ namespace VimApi {
         /// <remarks/>
         public event BrowseDiagnosticLogCompletedEventHandler BrowseDiagnosticLogCompleted {
             add {
-                BrowseDiagnosticLogCompletedEventHandler current = aq;
+                BrowseDiagnosticLogCompletedEventHandler current = browseDiagnosticLogCompleted;
                 BrowseDiagnosticLogCompletedEventHandler previous;
                 do {
                     previous = current;
                     BrowseDiagnosticLogCompletedEventHandler updated = (BrowseDiagnosticLogCompletedEventHandler)Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref aq, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref browseDiagnosticLogCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
             remove {
-                BrowseDiagnosticLogCompletedEventHandler current = aq;
+                BrowseDiagnosticLogCompletedEventHandler current = browseDiagnosticLogCompleted;
                 BrowseDiagnosticLogCompletedEventHandler previous;
                 do {
                     previous = current;
                     BrowseDiagnosticLogCompletedEventHandler updated = (BrowseDiagnosticLogCompletedEventHandler)Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref aq, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref browseDiagnosticLogCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
         }
@@ -348,21 +343,21 @@ namespace VimApi {
         /// <remarks/>
         public event GenerateLogBundles_TaskCompletedEventHandler GenerateLogBundles_TaskCompleted {
             add {
-                GenerateLogBundles_TaskCompletedEventHandler current = ar;
+                GenerateLogBundles_TaskCompletedEventHandler current = generateLogBundles_TaskCompleted;
                 GenerateLogBundles_TaskCompletedEventHandler previous;
                 do {
                     previous = current;
                     GenerateLogBundles_TaskCompletedEventHandler updated = (GenerateLogBundles_TaskCompletedEventHandler)Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ar, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref generateLogBundles_TaskCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
             remove {
-                GenerateLogBundles_TaskCompletedEventHandler current = ar;
+                GenerateLogBundles_TaskCompletedEventHandler current = generateLogBundles_TaskCompleted;
                 GenerateLogBundles_TaskCompletedEventHandler previous;
                 do {
                     previous = current;
                     GenerateLogBundles_TaskCompletedEventHandler updated = (GenerateLogBundles_TaskCompletedEventHandler)Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ar, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref generateLogBundles_TaskCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
         }
@@ -370,21 +365,21 @@ namespace VimApi {
         /// <remarks/>
         public event QueryConfigOptionDescriptorCompletedEventHandler QueryConfigOptionDescriptorCompleted {
             add {
-                QueryConfigOptionDescriptorCompletedEventHandler current = at;
+                QueryConfigOptionDescriptorCompletedEventHandler current = queryConfigOptionDescriptorCompleted;
                 QueryConfigOptionDescriptorCompletedEventHandler previous;
                 do {
                     previous = current;
                     QueryConfigOptionDescriptorCompletedEventHandler updated = (QueryConfigOptionDescriptorCompletedEventHandler)Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref at, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref queryConfigOptionDescriptorCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
             remove {
-                QueryConfigOptionDescriptorCompletedEventHandler current = at;
+                QueryConfigOptionDescriptorCompletedEventHandler current = queryConfigOptionDescriptorCompleted;
                 QueryConfigOptionDescriptorCompletedEventHandler previous;
                 do {
                     previous = current;
                     QueryConfigOptionDescriptorCompletedEventHandler updated = (QueryConfigOptionDescriptorCompletedEventHandler)Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref at, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref queryConfigOptionDescriptorCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
         }
@@ -392,21 +387,21 @@ namespace VimApi {
         /// <remarks/>
         public event QueryConfigOptionCompletedEventHandler QueryConfigOptionCompleted {
             add {
-                QueryConfigOptionCompletedEventHandler current = au;
+                QueryConfigOptionCompletedEventHandler current = queryConfigOptionCompleted;
                 QueryConfigOptionCompletedEventHandler previous;
                 do {
                     previous = current;
                     QueryConfigOptionCompletedEventHandler updated = (QueryConfigOptionCompletedEventHandler)Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref au, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref queryConfigOptionCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
             remove {
-                QueryConfigOptionCompletedEventHandler current = au;
+                QueryConfigOptionCompletedEventHandler current = queryConfigOptionCompleted;
                 QueryConfigOptionCompletedEventHandler previous;
                 do {
                     previous = current;
                     QueryConfigOptionCompletedEventHandler updated = (QueryConfigOptionCompletedEventHandler)Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref au, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref queryConfigOptionCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
         }
@@ -414,21 +409,21 @@ namespace VimApi {
         /// <remarks/>
         public event QueryConfigTargetCompletedEventHandler QueryConfigTargetCompleted {
             add {
-                QueryConfigTargetCompletedEventHandler current = av;
+                QueryConfigTargetCompletedEventHandler current = queryConfigTargetCompleted;
                 QueryConfigTargetCompletedEventHandler previous;
                 do {
                     previous = current;
                     QueryConfigTargetCompletedEventHandler updated = (QueryConfigTargetCompletedEventHandler)Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref av, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref queryConfigTargetCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
             remove {
-                QueryConfigTargetCompletedEventHandler current = av;
+                QueryConfigTargetCompletedEventHandler current = queryConfigTargetCompleted;
                 QueryConfigTargetCompletedEventHandler previous;
                 do {
                     previous = current;
                     QueryConfigTargetCompletedEventHandler updated = (QueryConfigTargetCompletedEventHandler)Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref av, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref queryConfigTargetCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
         }
@@ -436,21 +431,21 @@ namespace VimApi {
         /// <remarks/>
         public event CreateFolderCompletedEventHandler CreateFolderCompleted {
             add {
-                CreateFolderCompletedEventHandler current = aw;
+                CreateFolderCompletedEventHandler current = createFolderCompleted;
                 CreateFolderCompletedEventHandler previous;
                 do {
                     previous = current;
                     CreateFolderCompletedEventHandler updated = (CreateFolderCompletedEventHandler)Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref aw, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref createFolderCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
             remove {
-                CreateFolderCompletedEventHandler current = aw;
+                CreateFolderCompletedEventHandler current = createFolderCompleted;
                 CreateFolderCompletedEventHandler previous;
                 do {
                     previous = current;
                     CreateFolderCompletedEventHandler updated = (CreateFolderCompletedEventHandler)Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref aw, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref createFolderCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
         }
@@ -458,21 +453,21 @@ namespace VimApi {
         /// <remarks/>
         public event MoveIntoFolder_TaskCompletedEventHandler MoveIntoFolder_TaskCompleted {
             add {
-                MoveIntoFolder_TaskCompletedEventHandler current = ax;
+                MoveIntoFolder_TaskCompletedEventHandler current = moveIntoFolder_TaskCompleted;
                 MoveIntoFolder_TaskCompletedEventHandler previous;
                 do {
                     previous = current;
                     MoveIntoFolder_TaskCompletedEventHandler updated = (MoveIntoFolder_TaskCompletedEventHandler)Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ax, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref moveIntoFolder_TaskCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
             remove {
-                MoveIntoFolder_TaskCompletedEventHandler current = ax;
+                MoveIntoFolder_TaskCompletedEventHandler current = moveIntoFolder_TaskCompleted;
                 MoveIntoFolder_TaskCompletedEventHandler previous;
                 do {
                     previous = current;
                     MoveIntoFolder_TaskCompletedEventHandler updated = (MoveIntoFolder_TaskCompletedEventHandler)Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ax, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref moveIntoFolder_TaskCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
         }
@@ -480,21 +475,21 @@ namespace VimApi {
         /// <remarks/>
         public event CreateVM_TaskCompletedEventHandler CreateVM_TaskCompleted {
             add {
-                CreateVM_TaskCompletedEventHandler current = ay;
+                CreateVM_TaskCompletedEventHandler current = createVM_TaskCompleted;
                 CreateVM_TaskCompletedEventHandler previous;
                 do {
                     previous = current;
                     CreateVM_TaskCompletedEventHandler updated = (CreateVM_TaskCompletedEventHandler)Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ay, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref createVM_TaskCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
             remove {
-                CreateVM_TaskCompletedEventHandler current = ay;
+                CreateVM_TaskCompletedEventHandler current = createVM_TaskCompleted;
                 CreateVM_TaskCompletedEventHandler previous;
                 do {
                     previous = current;
                     CreateVM_TaskCompletedEventHandler updated = (CreateVM_TaskCompletedEventHandler)Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ay, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref createVM_TaskCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
         }
@@ -502,21 +497,21 @@ namespace VimApi {
         /// <remarks/>
         public event RegisterVM_TaskCompletedEventHandler RegisterVM_TaskCompleted {
             add {
-                RegisterVM_TaskCompletedEventHandler current = az;
+                RegisterVM_TaskCompletedEventHandler current = registerVM_TaskCompleted;
                 RegisterVM_TaskCompletedEventHandler previous;
                 do {
                     previous = current;
                     RegisterVM_TaskCompletedEventHandler updated = (RegisterVM_TaskCompletedEventHandler)Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref az, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref registerVM_TaskCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
             remove {
-                RegisterVM_TaskCompletedEventHandler current = az;
+                RegisterVM_TaskCompletedEventHandler current = registerVM_TaskCompleted;
                 RegisterVM_TaskCompletedEventHandler previous;
                 do {
                     previous = current;
                     RegisterVM_TaskCompletedEventHandler updated = (RegisterVM_TaskCompletedEventHandler)Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref az, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref registerVM_TaskCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
         }
@@ -524,21 +519,21 @@ namespace VimApi {
         /// <remarks/>
         public event CreateClusterCompletedEventHandler CreateClusterCompleted {
             add {
-                CreateClusterCompletedEventHandler current = ba;
+                CreateClusterCompletedEventHandler current = createClusterCompleted;
                 CreateClusterCompletedEventHandler previous;
                 do {
                     previous = current;
                     CreateClusterCompletedEventHandler updated = (CreateClusterCompletedEventHandler)Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ba, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref createClusterCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
             remove {
-                CreateClusterCompletedEventHandler current = ba;
+                CreateClusterCompletedEventHandler current = createClusterCompleted;
                 CreateClusterCompletedEventHandler previous;
                 do {
                     previous = current;
                     CreateClusterCompletedEventHandler updated = (CreateClusterCompletedEventHandler)Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref ba, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref createClusterCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
         }
@@ -546,21 +541,21 @@ namespace VimApi {
         /// <remarks/>
         public event AddStandaloneHost_TaskCompletedEventHandler AddStandaloneHost_TaskCompleted {
             add {
-                AddStandaloneHost_TaskCompletedEventHandler current = bb;
+                AddStandaloneHost_TaskCompletedEventHandler current = addStandaloneHost_TaskCompleted;
                 AddStandaloneHost_TaskCompletedEventHandler previous;
                 do {
                     previous = current;
                     AddStandaloneHost_TaskCompletedEventHandler updated = (AddStandaloneHost_TaskCompletedEventHandler)Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref bb, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref addStandaloneHost_TaskCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
             remove {
-                AddStandaloneHost_TaskCompletedEventHandler current = bb;
+                AddStandaloneHost_TaskCompletedEventHandler current = addStandaloneHost_TaskCompleted;
                 AddStandaloneHost_TaskCompletedEventHandler previous;
                 do {
                     previous = current;
                     AddStandaloneHost_TaskCompletedEventHandler updated = (AddStandaloneHost_TaskCompletedEventHandler)Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref bb, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref addStandaloneHost_TaskCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
         }
@@ -568,21 +563,21 @@ namespace VimApi {
         /// <remarks/>
         public event CreateDatacenterCompletedEventHandler CreateDatacenterCompleted {
             add {
-                CreateDatacenterCompletedEventHandler current = bc;
+                CreateDatacenterCompletedEventHandler current = createDatacenterCompleted;
                 CreateDatacenterCompletedEventHandler previous;
                 do {
                     previous = current;
                     CreateDatacenterCompletedEventHandler updated = (CreateDatacenterCompletedEventHandler)Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref bc, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref createDatacenterCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
             remove {
-                CreateDatacenterCompletedEventHandler current = bc;
+                CreateDatacenterCompletedEventHandler current = createDatacenterCompleted;
                 CreateDatacenterCompletedEventHandler previous;
                 do {
                     previous = current;
                     CreateDatacenterCompletedEventHandler updated = (CreateDatacenterCompletedEventHandler)Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref bc, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref createDatacenterCompleted, updated, previous);
                 } while (!ReferenceEquals(current, previous));
             }
         }

@@ -1,0 +1,32 @@
+namespace VimApi {
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ArrayOfManagedObjectReference))]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
+    public partial class DynamicProperty {
+
+        private string nameField;
+
+        private object valField;
+
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+
+        public object val {
+            get {
+                return this.valField;
+            }
+            set {
+                this.valField = value;
+            }
+        }
+    }
+}

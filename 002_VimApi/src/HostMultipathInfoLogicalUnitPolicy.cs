@@ -1,0 +1,20 @@
+namespace VimApi {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
+    public partial class HostMultipathInfoLogicalUnitPolicy : DynamicData {
+
+        private string policyField;
+
+        public string policy {
+            get {
+                return this.policyField;
+            }
+            set {
+                this.policyField = value;
+            }
+        }
+    }
+}

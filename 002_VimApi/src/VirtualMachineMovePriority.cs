@@ -1,0 +1,10 @@
+namespace VimApi {
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    public enum VirtualMachineMovePriority {
+        lowPriority,
+        highPriority,
+        defaultPriority,
+    }
+}
