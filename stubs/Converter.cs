@@ -75,10 +75,6 @@ namespace StandIn {
         }
     }
 
-    public partial class Vim2 : Service {
-        public Vim2() : base("urn:vim2") { }
-    }
-
     public partial class Vim25 : Service {
         public Vim25() : base("urn:vim25") { }
     }

@@ -134,7 +134,32 @@ namespace StandIn {
             if (name != null) o.Name = name;
             Objects[o.Value] = o;
             Changed(o, "name");
+            if (parent != null) Move(o, parent);
             return o;
+        }
+
+        // Puts an object under a new parent: the parents' childEntity lists follow.
+        public void Move(Obj o, Obj parent) {
+            if (o.Parent != null && o.Parent != parent) Children(o.Parent).Remove(o);
+            o.Parent = parent;
+            if (!Children(parent).Contains(o)) Children(parent).Add(o);
+            Changed(parent, "childEntity");
+        }
+
+        public List<Obj> Children(Obj parent) {
+            List<Obj> children = parent["childEntity"] as List<Obj>;
+            if (children == null) parent["childEntity"] = children = new List<Obj>();
+            return children;
+        }
+
+        // Takes an object and everything under it out of the model.
+        public void Remove(Obj o) {
+            foreach (Obj child in Children(o).ToList()) Remove(child);
+            if (o.Parent != null) {
+                Children(o.Parent).Remove(o);
+                Changed(o.Parent, "childEntity");
+            }
+            Objects.Remove(o.Value);
         }
 
         public void Set(Obj o, string property, object value) {
