@@ -2,6 +2,7 @@
 //   mono example/bin/Debug/net48/Example.exe http://127.0.0.1:8085/ alice
 using System;
 using System.Net;
+using System.Threading;
 using ConverterApi;
 
 class Program {
@@ -11,5 +12,20 @@ class Program {
         ConverterServiceContent content = converter.ConverterRetrieveServiceContent(new ManagedObjectReference { type = "ServiceInstance", Value = "ServiceInstance" });
         ConverterUserSession session = converter.ConverterLogin(content.sessionManager, user, "secret", "en");
         Console.WriteLine("conversion server session " + session.key + " for " + session.userName + ", locale " + session.locale);
+
+        // One Vim25Api call started asynchronously: its completion event carries the result, or the fault in Error.
+        Vim25Api.VimService vim = new Vim25Api.VimService { Url = url };
+        Vim25Api.ManagedObjectReference files = new Vim25Api.ManagedObjectReference { type = "GuestFileManager", Value = "guestOperationsFileManager" };
+        Vim25Api.ManagedObjectReference vm = new Vim25Api.ManagedObjectReference { type = "VirtualMachine", Value = "vm-" + user };
+        Vim25Api.NamePasswordAuthentication auth = new Vim25Api.NamePasswordAuthentication { username = user, password = "secret" };
+        vim.CreateTemporaryDirectoryInGuest(files, vm, auth, "example", "", "/home/" + user);
+        ManualResetEvent done = new ManualResetEvent(false);
+        vim.ListFilesInGuestCompleted += (sender, e) => {
+            if (e.Error != null) Console.WriteLine(e.UserState + " failed: " + e.Error.Message);
+            else foreach (Vim25Api.GuestFileInfo f in e.Result.files) Console.WriteLine(e.UserState + ": " + f.path + " (" + f.type + ")");
+            done.Set();
+        };
+        vim.ListFilesInGuestAsync(files, vm, auth, "/home/" + user, 0, false, 0, false, null, "files in /home/" + user + " of " + vm.Value);
+        done.WaitOne();
     }
 }

@@ -10,6 +10,8 @@ namespace Vim25Api {
         
         private string vmfsLabelField;
         
+        private HostUnresolvedVmfsExtent[] extentField;
+        
         public string vmfsUuid {
             get {
                 return this.vmfsUuidField;
@@ -25,6 +27,16 @@ namespace Vim25Api {
             }
             set {
                 this.vmfsLabelField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("extent")]
+        public HostUnresolvedVmfsExtent[] extent {
+            get {
+                return this.extentField;
+            }
+            set {
+                this.extentField = value;
             }
         }
     }

@@ -1,0 +1,20 @@
+namespace Vim25Api {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class HostUnresolvedVmfsExtent : DynamicData {
+        
+        private string devicePathField;
+        
+        public string devicePath {
+            get {
+                return this.devicePathField;
+            }
+            set {
+                this.devicePathField = value;
+            }
+        }
+    }
+}
