@@ -6,6 +6,7 @@ namespace StandIn {
     // urn:converter: the conversion server, its agent, helper and worker.
     public partial class Converter : Service {
         public static readonly XNamespace W = "urn:vim25";
+        public override XNamespace Data { get { return W; } }
         public readonly Obj ServiceInstance, PropertyCollector, SessionManager, EventManager, TaskManager, QueryManager,
             DiagnosticManager, ConversionManager, AgentManager, ScheduledTaskManager;
 

@@ -108,7 +108,7 @@ namespace StandIn {
 
     // What one namespace's server holds, and its operations: a public method named after each operation,
     // taking the Call and returning what goes into returnval (null for none, an array for repeated ones).
-    public abstract class Service {
+    public abstract partial class Service {
         public Server Server;
         public readonly XNamespace Ns;
         public readonly Dictionary<string, Obj> Objects = new Dictionary<string, Obj>();
