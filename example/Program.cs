@@ -13,6 +13,15 @@ class Program {
         ConverterUserSession session = converter.ConverterLogin(content.sessionManager, user, "secret", "en");
         Console.WriteLine("conversion server session " + session.key + " for " + session.userName + ", locale " + session.locale);
 
+        // The Vim server: sign in, then read the root folder's name through the property collector.
+        VimApi.VimService vim2 = new VimApi.VimService { Url = url, CookieContainer = new CookieContainer() };
+        VimApi.ServiceContent vimContent = vim2.RetrieveServiceContent(new VimApi.ManagedObjectReference { type = "ServiceInstance", Value = "ServiceInstance" });
+        Console.WriteLine("Vim server session " + vim2.Login(vimContent.sessionManager, user, "secret", null).key);
+        VimApi.PropertyFilterSpec spec = new VimApi.PropertyFilterSpec {
+            propSet = new[] { new VimApi.PropertySpec { type = "Folder", pathSet = new[] { "name" } } },
+            objectSet = new[] { new VimApi.ObjectSpec { obj = vimContent.rootFolder } } };
+        Console.WriteLine("root folder: " + vim2.RetrieveProperties(vimContent.propertyCollector, new[] { spec })[0].propSet[0].val);
+
         // One Vim25Api call started asynchronously: its completion event carries the result, or the fault in Error.
         Vim25Api.VimService vim = new Vim25Api.VimService { Url = url };
         Vim25Api.ManagedObjectReference files = new Vim25Api.ManagedObjectReference { type = "GuestFileManager", Value = "guestOperationsFileManager" };

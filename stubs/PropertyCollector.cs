@@ -21,6 +21,8 @@ namespace StandIn {
         XElement Val(string name, object v) {
             XElement x = v as XElement;
             if (x != null) return new XElement(Data + name, x.Attributes().Where(a => !a.IsNamespaceDeclaration), x.Nodes());
+            IEnumerable<Obj> list = v as IEnumerable<Obj>;
+            if (list != null) return Call.Typed(D(name, list.Select(o => D("ManagedObjectReference", o))), Data.NamespaceName.Substring(4) + ":ArrayOfManagedObjectReference");
             return Call.Typed(D(name, v), v is Obj ? Data.NamespaceName.Substring(4) + ":ManagedObjectReference"
                 : v is int ? "xsd:int" : v is bool ? "xsd:boolean" : v is DateTime ? "xsd:dateTime" : "xsd:string");
         }
