@@ -11,5 +11,10 @@ class Program {
         ConverterServiceContent content = converter.ConverterRetrieveServiceContent(new ManagedObjectReference { type = "ServiceInstance", Value = "ServiceInstance" });
         ConverterUserSession session = converter.ConverterLogin(content.sessionManager, user, "secret", "en");
         Console.WriteLine("conversion server session " + session.key + " for " + session.userName + ", locale " + session.locale);
+        ConverterServerConversionConversionJobSpec spec = new ConverterServerConversionConversionJobSpec { name = "example",
+            source = new ConverterComputerSpec { location = new ConverterAgentInternalLiveComputerSpec { hostname = "source-host" } },
+            conversionParams = new ConverterConversionParams { cloningParams = new ConverterCloningParams { target = new ConverterTargetVmSpec { name = "target-vm" } } } };
+        ConverterServerConversionConversionJobInfo job = converter.ConverterServerConversionManagerCreateJob(content.conversionManager, spec, null);
+        Console.WriteLine("job " + job.key + " " + job.state + ": " + job.source + " to " + job.target + ", created " + job.creationTime + ", task " + job.activeTask.Value);
     }
 }

@@ -39,7 +39,7 @@ namespace StandIn {
 
         public object ConverterLogin(Call c) {
             c.Obj();
-            return UserSession(c, c.Login(c.Str("userName"), c.Str("locale")));
+            return UserSession(c, SignedIn(c.Login(c.Str("userName"), c.Str("locale"))));
         }
 
         public object ConverterLoginExtension(Call c) {
