@@ -22,7 +22,7 @@ namespace StandIn {
 
         public object RemoveSnapshot_Task(Call c) {
             Obj snapshot = Ref(c["_this"]);
-            Remove(snapshot);
+            Forget(snapshot);
             return Task(snapshot);
         }
 

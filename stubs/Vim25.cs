@@ -15,7 +15,7 @@ namespace StandIn {
             return Get(reference);
         }
 
-        public void Remove(Obj o) {
+        public void Forget(Obj o) {
             Objects.Remove(o.Value);
             gone.Add(o.Value);
         }
