@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using System.Xml.Linq;
 
 namespace StandIn {
@@ -105,17 +106,28 @@ namespace StandIn {
             return D("returnval", D("version", Version), Objects.Values.Where(f => f.Type == "PropertyFilter" && f.Parent == collector).Select(f => Updates(f, since)).ToList());
         }
 
-        // Never blocks: answers at once with what changed.
+        // Waits until something the collector's filters select changes after the version given, until
+        // CancelWaitForUpdates, or at most a minute; without a version it answers at once.
         public object WaitForUpdates(Call c) {
-            return CheckForUpdates(c);
+            Obj collector = c.Obj();
+            object cancels = collector["cancels"];
+            DateTime until = DateTime.UtcNow.AddMinutes(1);
+            XElement updates;
+            while ((updates = (XElement)CheckForUpdates(c)).Element(Data + "filterSet") == null && !string.IsNullOrEmpty(c.Str("version")) && DateTime.UtcNow < until) {
+                if (!Equals(collector["cancels"], cancels)) throw new Fault("RequestCanceled: CancelWaitForUpdates");
+                Monitor.Wait(this, 1000);
+            }
+            return updates;
         }
 
         public object WaitForUpdatesEx(Call c) {
-            return CheckForUpdates(c);
+            return WaitForUpdates(c);
         }
 
         public object CancelWaitForUpdates(Call c) {
-            c.Obj();
+            Obj collector = c.Obj();
+            collector["cancels"] = ((int?)collector["cancels"] ?? 0) + 1;
+            Monitor.PulseAll(this);
             return null;
         }
 

@@ -75,11 +75,15 @@ namespace StandIn {
                 new XAttribute(XNamespace.Xmlns + "vim25", "urn:vim25"), new XAttribute(XNamespace.Xmlns + "vim2", "urn:vim2"),
                 new XAttribute(XNamespace.Xmlns + "conv", "urn:converter"), new XElement(Soap + "Body", body));
             byte[] bytes = new UTF8Encoding(false).GetBytes(envelope.ToString(SaveOptions.DisableFormatting));
-            context.Response.StatusCode = status;
-            context.Response.ContentType = "text/xml; charset=utf-8";
-            context.Response.ContentLength64 = bytes.Length;
-            context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-            context.Response.Close();
+            try {
+                context.Response.StatusCode = status;
+                context.Response.ContentType = "text/xml; charset=utf-8";
+                context.Response.ContentLength64 = bytes.Length;
+                context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                context.Response.Close();
+            } catch (Exception) {
+                // the caller went away (a cancelled call) or the stand-in was stopped
+            }
         }
     }
 
@@ -169,6 +173,7 @@ namespace StandIn {
 
         public void Changed(Obj o, string property) {
             Changes.Add(Tuple.Create(++Version, o, property));
+            if (Monitor.IsEntered(this)) Monitor.PulseAll(this);
         }
 
         // The object a reference names; an unknown reference is a caller's mistake.

@@ -57,7 +57,7 @@ namespace Tests {
             UpdateSet all = service.CheckForUpdates(collector, "");
             Assert.Equal(filter.Value, all.filterSet[0].filter.Value);
             Assert.Equal("erin", all.filterSet[0].objectSet[0].changeSet[0].val);
-            Assert.Null(service.WaitForUpdates(collector, all.version).filterSet);
+            Assert.Null(service.CheckForUpdates(collector, all.version).filterSet);
             service.ConverterLogin(content.sessionManager, "frank", "secret", null);
             UpdateSet changed = service.WaitForUpdatesEx(collector, all.version, null);
             Assert.Equal("frank", changed.filterSet[0].objectSet[0].changeSet[0].val);

@@ -3,6 +3,10 @@ namespace ConverterApi {
     
     public partial class ConverterService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        public new void CancelAsync(object userState) {
+            base.CancelAsync(userState);
+        }
+        
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:converter/6.0", RequestNamespace="urn:converter", ResponseNamespace="urn:converter", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("returnval")]
         public ManagedObjectReference ConverterCreateCollectorForTasks(ManagedObjectReference _this, ConverterTaskFilterSpec filter) {

@@ -2,6 +2,10 @@ namespace VimApi {
 
     public partial class VimService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
+        public new void CancelAsync(object userState) {
+            base.CancelAsync(userState);
+        }
+        
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="urn:vim2", ResponseNamespace="urn:vim2", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("returnval")]
         public HostDiagnosticPartitionCreateOption[] QueryPartitionCreateOptions(ManagedObjectReference _this, string storageType, string diagnosticType) {

@@ -5,6 +5,10 @@ namespace Vim25Api {
     [System.Web.Services.WebServiceBindingAttribute(Name="VimBinding", Namespace="urn:vim25")]
     public partial class VimService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        public new void CancelAsync(object userState) {
+            base.CancelAsync(userState);
+        }
+        
         private System.Threading.SendOrPostCallback UpgradeVmLayoutOperationCompleted;
         
         private System.Threading.SendOrPostCallback QueryUnresolvedVmfsVolumeOperationCompleted;
