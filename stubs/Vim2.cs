@@ -72,6 +72,7 @@ namespace StandIn {
         // A task that has run: its reference, and an info (state, the entity it acted on, its result) that the
         // property collector reads and the task collectors list.
         public Obj Task(Call c, Obj entity, object result = null, string state = "success") {
+            if (entity != null && entity.Type == "HostSystem") HostManagers(entity);
             Obj task = Add("Task");
             task["entity"] = entity;
             task["state"] = state;

@@ -1,5 +1,10 @@
 namespace VimApi {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ArrayOfManagedObjectReference))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostNetworkInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostServiceInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostFirewallInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostStorageDeviceInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VmfsDatastoreInfo))]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -10,6 +10,8 @@ namespace VimApi {
 
         private string uuidField;
 
+        private string canonicalNameField;
+
         public string deviceName {
             get {
                 return this.deviceNameField;
@@ -25,6 +27,15 @@ namespace VimApi {
             }
             set {
                 this.uuidField = value;
+            }
+        }
+
+        public string canonicalName {
+            get {
+                return this.canonicalNameField;
+            }
+            set {
+                this.canonicalNameField = value;
             }
         }
     }

@@ -1,4 +1,5 @@
 namespace VimApi {
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ArrayOfHostDatastoreBrowserSearchResults))]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

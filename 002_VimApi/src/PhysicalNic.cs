@@ -1,0 +1,31 @@
+namespace VimApi {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
+    public partial class PhysicalNic : DynamicData {
+
+        private string deviceField;
+
+        private PhysicalNicLinkInfo linkSpeedField;
+
+        public string device {
+            get {
+                return this.deviceField;
+            }
+            set {
+                this.deviceField = value;
+            }
+        }
+
+        public PhysicalNicLinkInfo linkSpeed {
+            get {
+                return this.linkSpeedField;
+            }
+            set {
+                this.linkSpeedField = value;
+            }
+        }
+    }
+}

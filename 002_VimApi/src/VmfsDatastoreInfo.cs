@@ -1,0 +1,20 @@
+namespace VimApi {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim2")]
+    public partial class VmfsDatastoreInfo : DynamicData {
+
+        private HostVmfsVolume vmfsField;
+
+        public HostVmfsVolume vmfs {
+            get {
+                return this.vmfsField;
+            }
+            set {
+                this.vmfsField = value;
+            }
+        }
+    }
+}
