@@ -1,0 +1,113 @@
+using System.Linq;
+using System.Web.Services.Protocols;
+using VimApi;
+using Xunit;
+
+namespace Tests {
+    // A signed-in caller of the Vim server that reads properties and task results back.
+    public abstract class InventoryCaller {
+        protected readonly VimService vim;
+        protected readonly ServiceContent content;
+
+        protected InventoryCaller(StandInFixture standIn) {
+            vim = standIn.Proxy<VimService>();
+            content = vim.RetrieveServiceContent(new ManagedObjectReference { type = "ServiceInstance", Value = "ServiceInstance" });
+            vim.Login(content.sessionManager, "bob", "secret", null);
+        }
+
+        protected object Read(ManagedObjectReference obj, string path) {
+            DynamicProperty[] found = vim.RetrieveProperties(content.propertyCollector, new[] { new PropertyFilterSpec {
+                propSet = new[] { new PropertySpec { type = obj.type, pathSet = new[] { path } } },
+                objectSet = new[] { new ObjectSpec { obj = obj } } } }).Single().propSet;
+            return found == null ? null : found.Single().val;
+        }
+
+        protected ManagedObjectReference Result(ManagedObjectReference task) {
+            return (ManagedObjectReference)((TaskInfo)Read(task, "info")).result;
+        }
+
+        protected ManagedObjectReference NewVm(ManagedObjectReference folder, string name, string guestId = "otherLinuxGuest", int cpus = 1) {
+            return Result(vim.CreateVM_Task(folder, new VirtualMachineConfigSpec { name = name, guestId = guestId, numCPUs = cpus, numCPUsSpecified = true }, null, null));
+        }
+    }
+
+    // V3: build and search the inventory.
+    public class VimInventoryTests : InventoryCaller, IClassFixture<StandInFixture> {
+        public VimInventoryTests(StandInFixture standIn) : base(standIn) { }
+
+        [Fact]
+        public void FindsAFolderOfADatacenterByItsPath() {
+            ManagedObjectReference dc = vim.CreateDatacenter(content.rootFolder, "dc1");
+            ManagedObjectReference vmFolder = vim.FindChild(content.searchIndex, dc, "vm");
+            ManagedObjectReference folder = vim.CreateFolder(vmFolder, "folder1");
+            Assert.Equal(folder.Value, vim.FindByInventoryPath(content.searchIndex, "dc1/vm/folder1").Value);
+
+            ManagedObjectReference sub = vim.CreateFolder(vmFolder, "folder2");
+            vim.MoveIntoFolder_Task(folder, new[] { sub });
+            vim.Rename_Task(folder, "apps");
+            Assert.Equal(sub.Value, vim.FindByInventoryPath(content.searchIndex, "dc1/vm/apps/folder2").Value);
+            Assert.Null(vim.FindByInventoryPath(content.searchIndex, "dc1/vm/folder1"));
+            vim.Destroy_Task(folder);
+            Assert.Null(vim.FindChild(content.searchIndex, vmFolder, "apps"));
+            Assert.Throws<SoapException>(() => vim.FindChild(content.searchIndex, sub, "x"));
+        }
+
+        [Fact]
+        public void BuildsAClusterOfHostsFoundByNameAddressAndUuid() {
+            ManagedObjectReference dc = vim.CreateDatacenter(content.rootFolder, "dc2");
+            ManagedObjectReference hosts = vim.FindByInventoryPath(content.searchIndex, "dc2/host");
+            ManagedObjectReference cluster = vim.CreateCluster(hosts, "c1", new ClusterConfigSpec { drsConfig = new ClusterDrsConfigInfo { enabled = true } });
+            vim.ReconfigureCluster_Task(cluster, new ClusterConfigSpec { dasConfig = new ClusterDasConfigInfo { enabled = true } }, true);
+            Assert.Equal(true, Read(cluster, "configuration.dasConfig.enabled"));
+            Assert.Equal(true, Read(cluster, "configuration.drsConfig.enabled"));
+
+            ManagedObjectReference esx1 = Result(vim.AddHost_Task(cluster, new HostConnectSpec { hostName = "esx1.test" }, true, null));
+            ManagedObjectReference esx2 = Result(vim.AddStandaloneHost_Task(hosts, new HostConnectSpec { hostName = "10.1.1.2" }, true));
+            vim.MoveHostInto_Task(cluster, esx2, null);
+            Assert.Equal(esx2.Value, vim.FindChild(content.searchIndex, cluster, "10.1.1.2").Value);
+            Assert.Equal(esx2.Value, vim.FindByIp(content.searchIndex, dc, "10.1.1.2", false).Value);
+            Assert.Equal(esx1.Value, vim.FindByDnsName(content.searchIndex, dc, "esx1.test", false).Value);
+            Assert.Equal(esx1.Value, vim.FindByUuid(content.searchIndex, null, (string)Read(esx1, "hardware.systemInfo.uuid"), false).Value);
+            Assert.Equal("127.0.0.1", vim.QueryConnectionInfo(dc, "esx1.test", 443, "root", "pw").serverIp);
+            Assert.Null(vim.QueryConnectionInfo(dc, "esx9.test", 443, "root", "pw").serverIp);
+        }
+
+        [Fact]
+        public void KeepsPoolConfigurationAndAppliesARecommendation() {
+            vim.CreateDatacenter(content.rootFolder, "dc3");
+            ManagedObjectReference cluster = vim.CreateCluster(vim.FindByInventoryPath(content.searchIndex, "dc3/host"), "c3", new ClusterConfigSpec());
+            ManagedObjectReference root = (ManagedObjectReference)Read(cluster, "resourcePool");
+            ManagedObjectReference pool = vim.CreateResourcePool(root, "gold", new ResourceConfigSpec { cpuAllocation = new ResourceAllocationInfo { reservation = 500, limit = 2000 } });
+            vim.UpdateChildResourceConfiguration(root, new[] { new ResourceConfigSpec { entity = pool, cpuAllocation = new ResourceAllocationInfo { reservation = 800, limit = 2000 } } });
+            vim.UpdateConfig(pool, "platinum", null);
+            Assert.Equal(800, ((ResourceConfigSpec)Read(pool, "config")).cpuAllocation.reservation);
+            Assert.Equal("platinum", Read(pool, "name"));
+
+            ManagedObjectReference esx = Result(vim.AddHost_Task(cluster, new HostConnectSpec { hostName = "esx3.test" }, true, null));
+            ManagedObjectReference vm = NewVm(vim.FindByInventoryPath(content.searchIndex, "dc3/vm"), "app03");
+            vim.MoveIntoResourcePool(pool, new[] { vm });
+            Assert.Equal(pool.Value, ((ManagedObjectReference)Read(vm, "resourcePool")).Value);
+            ClusterHostRecommendation best = vim.RecommendHostsForVm(cluster, vm, pool).Single();
+            vim.ApplyRecommendation(cluster, best.host.Value);
+            Assert.Equal(esx.Value, ((ManagedObjectReference)Read(vm, "runtime.host")).Value);
+            Assert.True(vim.RecommendHostsForVm(cluster, vm, pool).Single().rating < best.rating);
+            Assert.Throws<SoapException>(() => vim.ApplyRecommendation(cluster, "host-none"));
+        }
+
+        [Fact]
+        public void RefusesEmptyNamesUnknownObjectsAndCycles() {
+            Assert.Throws<SoapException>(() => vim.CreateFolder(content.rootFolder, ""));
+            Assert.Throws<SoapException>(() => vim.CreateFolder(new ManagedObjectReference { type = "Folder", Value = "group-none" }, "x"));
+            ManagedObjectReference a = vim.CreateFolder(content.rootFolder, "a");
+            ManagedObjectReference b = vim.CreateFolder(a, "b");
+            Assert.Throws<SoapException>(() => vim.Rename_Task(b, ""));
+            Assert.Throws<SoapException>(() => vim.MoveIntoFolder_Task(b, new[] { a }));
+            Assert.Throws<SoapException>(() => vim.DestroyNetwork(a));
+            Assert.Null(vim.FindByDnsName(content.searchIndex, null, "nowhere.test", false));
+            vim.DestroyChildren(a);
+            Assert.Null(vim.FindChild(content.searchIndex, a, "b"));
+            vim.UnregisterAndDestroy_Task(a);
+            Assert.Null(vim.FindByInventoryPath(content.searchIndex, "a"));
+        }
+    }
+}
