@@ -30,6 +30,7 @@ namespace StandIn {
 
         XElement UserSession(Call c, Session s) {
             Set(Objects["sessionManager"], "currentSession.userName", s.UserName);
+            Log("UserLoginSessionEvent", s.UserName, "User " + s.UserName + " logged in");
             return c.E("returnval", c.E("key", s.Key), c.E("userName", s.UserName), c.E("fullName", s.UserName),
                 c.E("loginTime", s.LoginTime), c.E("locale", s.Locale));
         }

@@ -8,12 +8,36 @@ namespace VimApi {
 
         private ManagedObjectReference entityField;
 
+        private PerfMetricId[] metricIdField;
+
+        private long[] valueField;
+
         public ManagedObjectReference entity {
             get {
                 return this.entityField;
             }
             set {
                 this.entityField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("metricId")]
+        public PerfMetricId[] metricId {
+            get {
+                return this.metricIdField;
+            }
+            set {
+                this.metricIdField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("value")]
+        public long[] value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
             }
         }
     }

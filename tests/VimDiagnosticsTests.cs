@@ -1,0 +1,42 @@
+using System.Linq;
+using System.Web.Services.Protocols;
+using VimApi;
+using Xunit;
+
+namespace Tests {
+    // V17: diagnostics, log bundles and advanced options.
+    public class VimDiagnosticsTests : VimSignedIn, IClassFixture<StandInFixture> {
+        public VimDiagnosticsTests(StandInFixture standIn) : base(standIn) { }
+
+        [Fact]
+        public void ChangesAnOptionAndReadsItBack() {
+            vim.UpdateOptions(content.setting, new[] { new OptionValue { key = "Config.v17.mode", value = "fast" }, new OptionValue { key = "Config.v17.retries", value = 3 } });
+            vim.UpdateOptions(content.setting, new[] { new OptionValue { key = "Config.v17.mode", value = "safe" } });
+            OptionValue[] options = vim.QueryOptions(content.setting, "Config.v17.");
+            Assert.Equal(new[] { "Config.v17.mode", "Config.v17.retries" }, options.Select(o => o.key));
+            Assert.Equal(new object[] { "safe", 3 }, options.Select(o => o.value));
+            Assert.Throws<SoapException>(() => vim.QueryOptions(content.setting, "Config.v18."));
+            Assert.Throws<SoapException>(() => vim.UpdateOptions(content.setting, new[] { new OptionValue { value = "x" } }));
+        }
+
+        [Fact]
+        public void BrowsesTheLinesAskedOfItsLog() {
+            vim.LogUserEvent(content.eventManager, content.rootFolder, "disk replaced");
+            string key = vim.QueryDescriptions(content.diagnosticManager, null).Single().key;
+            DiagnosticManagerLogHeader all = vim.BrowseDiagnosticLog(content.diagnosticManager, null, key, 0, false, 0, false);
+            Assert.Equal(all.lineEnd, all.lineText.Length);
+            DiagnosticManagerLogHeader last = vim.BrowseDiagnosticLog(content.diagnosticManager, null, key, all.lineEnd, true, 5, true);
+            Assert.Equal(all.lineEnd, last.lineStart);
+            Assert.EndsWith("bob disk replaced", last.lineText.Single());
+            Assert.Throws<SoapException>(() => vim.BrowseDiagnosticLog(content.diagnosticManager, null, "no-such-log", 0, false, 0, false));
+        }
+
+        [Fact]
+        public void BundlesTheLogsOfTheHostsAsked() {
+            ManagedObjectReference task = vim.AddStandaloneHost_Task(vim.CreateFolder(content.rootFolder, "v17"), new HostConnectSpec { hostName = "esx17" }, true);
+            ManagedObjectReference host = (ManagedObjectReference)((TaskInfo)Read(task, "info")).result;
+            TaskInfo bundle = (TaskInfo)Read(vim.GenerateLogBundles_Task(content.diagnosticManager, true, new[] { host }), "info");
+            Assert.Equal("/bundles/server+esx17.tgz", bundle.result);
+        }
+    }
+}
