@@ -97,6 +97,7 @@ namespace StandIn {
     public class Obj {
         public string Type, Value;
         public Obj Parent;
+        public int Made;
         public readonly Dictionary<string, object> Props = new Dictionary<string, object>();
         public string Name { get { return (string)this["name"]; } set { this["name"] = value; } }
         public object this[string property] {
@@ -134,7 +135,7 @@ namespace StandIn {
         }
 
         public Obj Add(string type, string name = null, Obj parent = null, string value = null) {
-            Obj o = new Obj { Type = type, Value = value ?? type.ToLowerInvariant() + "-" + (++next), Parent = parent };
+            Obj o = new Obj { Type = type, Value = value ?? type.ToLowerInvariant() + "-" + (next + 1), Parent = parent, Made = ++next };
             if (name != null) o.Name = name;
             Objects[o.Value] = o;
             Changed(o, "name");
@@ -186,7 +187,7 @@ namespace StandIn {
 
         // The objects of a type, in the order they were made.
         public IEnumerable<Obj> All(string type) {
-            return Objects.Values.Where(o => o.Type == type);
+            return Objects.Values.Where(o => o.Type == type).OrderBy(o => o.Made);
         }
     }
 

@@ -65,7 +65,7 @@ namespace StandIn {
         public object CreateCollectorForTasks(Call c) {
             string[] states = c.All("filter/state").Select(s => s.Value).ToArray();
             return Collector(c, "TaskHistoryCollector", () => All("Task").Where(t => states.Length == 0 || states.Contains((string)t["state"]))
-                .OrderBy(t => int.Parse(t.Value.Substring(5))).Select(t => TaskInfo(c, t)).ToList());
+                .Select(t => TaskInfo(c, t)).ToList());
         }
 
         // The collector a call names and what it holds now; a destroyed one is unknown.
