@@ -5,22 +5,8 @@ using Xunit;
 
 namespace Tests {
     // A signed-in caller of the Vim server that reads properties and task results back.
-    public abstract class InventoryCaller {
-        protected readonly VimService vim;
-        protected readonly ServiceContent content;
-
-        protected InventoryCaller(StandInFixture standIn) {
-            vim = standIn.Proxy<VimService>();
-            content = vim.RetrieveServiceContent(new ManagedObjectReference { type = "ServiceInstance", Value = "ServiceInstance" });
-            vim.Login(content.sessionManager, "bob", "secret", null);
-        }
-
-        protected object Read(ManagedObjectReference obj, string path) {
-            DynamicProperty[] found = vim.RetrieveProperties(content.propertyCollector, new[] { new PropertyFilterSpec {
-                propSet = new[] { new PropertySpec { type = obj.type, pathSet = new[] { path } } },
-                objectSet = new[] { new ObjectSpec { obj = obj } } } }).Single().propSet;
-            return found == null ? null : found.Single().val;
-        }
+    public abstract class InventoryCaller : VimSignedIn {
+        protected InventoryCaller(StandInFixture standIn) : base(standIn) { }
 
         protected ManagedObjectReference Result(ManagedObjectReference task) {
             return (ManagedObjectReference)((TaskInfo)Read(task, "info")).result;
