@@ -68,11 +68,7 @@ namespace StandIn {
         }
 
         public object ConverterTerminateSession(Call c) {
-            c.Session.ToString();
-            foreach (string key in c.All("sessionId").Select(e => e.Value)) {
-                if (!Sessions.Remove(key)) throw new Fault("NotFound: session " + key);
-            }
-            return null;
+            return c.Terminate();
         }
     }
 

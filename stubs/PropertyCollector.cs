@@ -87,7 +87,7 @@ namespace StandIn {
         }
 
         public object DestroyPropertyFilter(Call c) {
-            Objects.Remove(c.Obj().Value);
+            Remove(c.Obj());
             return null;
         }
 
@@ -137,8 +137,7 @@ namespace StandIn {
         }
 
         public object DestroyPropertyCollector(Call c) {
-            Obj collector = c.Obj();
-            foreach (Obj o in Objects.Values.Where(f => f.Parent == collector || f == collector).ToList()) Objects.Remove(o.Value);
+            Remove(c.Obj());
             return null;
         }
     }

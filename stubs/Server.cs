@@ -254,6 +254,15 @@ namespace StandIn {
             }
         }
 
+        // Ends the sessions whose keys the request names; the caller needs a live session of its own.
+        public object Terminate() {
+            Session.ToString();
+            foreach (string key in All("sessionId").Select(e => e.Value)) {
+                if (!Service.Sessions.Remove(key)) throw new Fault("NotFound: session " + key);
+            }
+            return null;
+        }
+
         public Session Login(string userName, string locale) {
             if (string.IsNullOrEmpty(userName)) throw new Fault("InvalidLogin: empty user name");
             Session s = new Session { Key = Guid.NewGuid().ToString(), UserName = userName, Locale = locale ?? "en", LoginTime = DateTime.UtcNow };

@@ -57,11 +57,7 @@ namespace StandIn {
         }
 
         public object TerminateSession(Call c) {
-            c.Session.ToString();
-            foreach (string key in c.All("sessionId").Select(e => e.Value)) {
-                if (!Sessions.Remove(key)) throw new Fault("NotFound: session " + key);
-            }
-            return null;
+            return c.Terminate();
         }
 
         public object UpdateServiceMessage(Call c) {
