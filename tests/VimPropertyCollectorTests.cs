@@ -5,15 +5,8 @@ using Xunit;
 
 namespace Tests {
     // V2: read inventory objects through the property collector.
-    public class VimPropertyCollectorTests : IClassFixture<StandInFixture> {
-        readonly VimService vim;
-        readonly ServiceContent content;
-
-        public VimPropertyCollectorTests(StandInFixture standIn) {
-            vim = standIn.Proxy<VimService>();
-            content = vim.RetrieveServiceContent(new ManagedObjectReference { type = "ServiceInstance", Value = "ServiceInstance" });
-            vim.Login(content.sessionManager, "bob", "secret", null);
-        }
+    public class VimPropertyCollectorTests : VimSignedIn, IClassFixture<StandInFixture> {
+        public VimPropertyCollectorTests(StandInFixture standIn) : base(standIn) { }
 
         static PropertyFilterSpec Spec(ManagedObjectReference obj, params string[] paths) {
             return new PropertyFilterSpec {
