@@ -128,7 +128,7 @@ namespace StandIn {
 
         public object Invoke(Call call) {
             MethodInfo op = GetType().GetMethod(call.Op, new[] { typeof(Call) });
-            if (op == null) return null;
+            if (op == null) throw new Fault("NotImplemented: the stand-in does not answer " + call.Op);
             lock (this) {
                 try { return op.Invoke(this, new object[] { call }); } catch (TargetInvocationException e) { throw e.InnerException; }
             }

@@ -36,10 +36,11 @@ namespace StandIn {
             return datastore;
         }
 
-        void DropDatastore(Obj datastore) {
-            HostDatastores(datastore.Parent).Remove(datastore);
-            Changed(datastore.Parent, "datastore");
-            Objects.Remove(datastore.Value);
+        // Takes an object listed on its host (as "datastore" or "network") out of that list and out of the model.
+        void Drop(Obj o, string list) {
+            ((List<Obj>)o.Parent[list]).Remove(o);
+            Changed(o.Parent, list);
+            Objects.Remove(o.Value);
         }
 
         // The host's disks that no VMFS volume uses.
@@ -94,12 +95,12 @@ namespace StandIn {
         public object RemoveDatastore(Call c) {
             Obj datastore = c.Obj("datastore");
             if (!HostDatastores(c.Obj().Parent).Contains(datastore)) throw new Fault("NotFound: datastore " + datastore.Name + " on this host");
-            DropDatastore(datastore);
+            Drop(datastore, "datastore");
             return null;
         }
 
         public object DestroyDatastore(Call c) {
-            DropDatastore(c.Obj());
+            Drop(c.Obj(), "datastore");
             return null;
         }
 

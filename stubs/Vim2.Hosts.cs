@@ -24,7 +24,8 @@ namespace StandIn {
                 Set(host, m.Key, manager);
             }
             Set(host, "datastore", new List<Obj>());
-            Set(HostManager(host, "networkSystem"), "networkInfo", Call.Typed(Elem("networkInfo", Elem("pnic", Elem("device", "vmnic0"))), "vim2:HostNetworkInfo"));
+            Set(host, "network", new List<Obj>());
+            Set(HostManager(host, "networkSystem"), "networkInfo", Call.Typed(Elem("networkInfo", Elem("pnic", Elem("device", "nic0"))), "vim2:HostNetworkInfo"));
             Set(HostManager(host, "serviceSystem"), "serviceInfo", NewServiceInfo());
             Set(HostManager(host, "firewallSystem"), "firewallInfo", NewFirewallInfo());
             Set(HostManager(host, "storageSystem"), "storageDeviceInfo", Call.Typed(Elem("storageDeviceInfo", Elem("multipathInfo"), Elem("softwareInternetScsiEnabled", false)), "vim2:HostStorageDeviceInfo"));

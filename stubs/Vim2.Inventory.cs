@@ -88,7 +88,7 @@ namespace StandIn {
         public object DestroyNetwork(Call c) {
             Obj network = c.Obj();
             if (network.Type != "Network") throw new Fault("InvalidArgument: " + network.Value + " is not a network");
-            Remove(network);
+            Drop(network, "network");
             return null;
         }
 

@@ -4,8 +4,9 @@ using System.Xml.Linq;
 
 namespace StandIn {
     // V7: a host's network system keeps its networkInfo: virtual switches, port groups, the physical NIC
-    // vmnic0, virtual NICs (vmk0 …) and service-console NICs (vswif0 …), DNS and routes. The vMotion system
-    // keeps the virtual NIC selected for vMotion and its IP configuration.
+    // nic0, virtual NICs (vnic0 …) and service-console NICs (cnic0 …), DNS and routes. The vMotion system
+    // keeps the virtual NIC selected for vMotion and its IP configuration. A port group also stands as a
+    // Network object, listed on its host as "network".
     public partial class Vim2 {
         static XElement NetworkInfo(Obj networkSystem) {
             return (XElement)networkSystem["networkInfo"];
@@ -80,6 +81,10 @@ namespace StandIn {
             Vswitch(info, c.Str("portgrp/vswitchName"));
             NewKey(info, "portgroup", "spec/name", c.Str("portgrp/name"), "port group");
             info.Add(Elem("portgroup", new XElement(Ns + "spec", c["portgrp"].Nodes())));
+            Obj network = Add("Network", c.Str("portgrp/name"));
+            network.Parent = networkSystem.Parent;
+            ((List<Obj>)network.Parent["network"]).Add(network);
+            Changed(network.Parent, "network");
             return NetworkChanged(networkSystem);
         }
 
@@ -142,7 +147,7 @@ namespace StandIn {
         }
 
         public object AddVirtualNic(Call c) {
-            return AddNic(c, "vnic", "vmk");
+            return AddNic(c, "vnic", "vnic");
         }
 
         public object RemoveVirtualNic(Call c) {
@@ -154,7 +159,7 @@ namespace StandIn {
         }
 
         public object AddServiceConsoleVirtualNic(Call c) {
-            return AddNic(c, "consoleVnic", "vswif");
+            return AddNic(c, "consoleVnic", "cnic");
         }
 
         public object RemoveServiceConsoleVirtualNic(Call c) {

@@ -98,7 +98,7 @@ namespace Tests {
         [Fact]
         public void ValidationWithoutTargetIsRefused() {
             ManagedObjectReference agent = Install("src-04");
-            service.ConverterAgentValidateTarget(agent, Machine("src-04"), new ConverterTargetVmSpec { name = "vm-06", location = new ConverterTargetVmSpecManagedVmLocation { hostName = "esx-1" } });
+            service.ConverterAgentValidateTarget(agent, Machine("src-04"), new ConverterTargetVmSpec { name = "vm-06", location = new ConverterTargetVmSpecManagedVmLocation { hostName = "host-1" } });
             Assert.Contains("target", Assert.Throws<SoapException>(() => service.ConverterAgentValidateTarget(agent, Machine("src-04"), null)).Message);
         }
     }

@@ -33,7 +33,7 @@ namespace Tests {
 
         [Fact]
         public void DefaultsCarryTheTarget() {
-            ConverterTargetVmSpec target = new ConverterTargetVmSpec { name = "copy-of-src", location = new ConverterTargetVmSpecManagedVmLocation { hostName = "esx-1" } };
+            ConverterTargetVmSpec target = new ConverterTargetVmSpec { name = "copy-of-src", location = new ConverterTargetVmSpecManagedVmLocation { hostName = "host-1" } };
             ConverterDefaultConversionParamsResult defaults = service.ConverterValidateTargetAndGetDefaults(queryManager, Machine("src-03"), target);
             Assert.Equal("copy-of-src", defaults.defaultConversionParams.conversionParams.cloningParams.target.name);
         }

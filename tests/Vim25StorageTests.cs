@@ -17,11 +17,11 @@ namespace Tests {
 
         [Fact]
         public async Task RescanFindsAVolumeThatResolvesAndUnmounts() {
-            vim.AddInternetScsiStaticTargets(storage, "vmhba33", new[] { new HostInternetScsiHbaStaticTarget { address = "10.0.0.7", port = 3260, portSpecified = true } });
-            Assert.Null((await Completion.Of<AsyncCompletedEventArgs>(h => vim.RescanHbaCompleted += h.Invoke, s => vim.RescanHbaAsync(storage, "vmhba33", s))).Error);
+            vim.AddInternetScsiStaticTargets(storage, "hba33", new[] { new HostInternetScsiHbaStaticTarget { address = "10.0.0.7", port = 3260, portSpecified = true } });
+            Assert.Null((await Completion.Of<AsyncCompletedEventArgs>(h => vim.RescanHbaCompleted += h.Invoke, s => vim.RescanHbaAsync(storage, "hba33", s))).Error);
             HostUnresolvedVmfsVolume volume = Assert.Single((await Completion.Of<QueryUnresolvedVmfsVolumeCompletedEventArgs>(
                 h => vim.QueryUnresolvedVmfsVolumeCompleted += h.Invoke, s => vim.QueryUnresolvedVmfsVolumeAsync(storage, s))).Result);
-            Assert.Equal("vmhba33:10.0.0.7:3260", Assert.Single(volume.extent).devicePath);
+            Assert.Equal("hba33:10.0.0.7:3260", Assert.Single(volume.extent).devicePath);
 
             HostUnresolvedVmfsResolutionSpec spec = new HostUnresolvedVmfsResolutionSpec { extentDevicePath = new[] { volume.extent[0].devicePath }, uuidResolution = "forceMount" };
             HostUnresolvedVmfsResolutionResult resolved = Assert.Single((await Completion.Of<ResolveMultipleUnresolvedVmfsVolumesCompletedEventArgs>(
@@ -37,7 +37,7 @@ namespace Tests {
 
         [Fact]
         public void ResignaturedVolumeGetsANewUuidAndIsNotForceMounted() {
-            vim.AddInternetScsiStaticTargets(storage, "vmhba33", new[] { new HostInternetScsiHbaStaticTarget { address = "10.0.0.8" } });
+            vim.AddInternetScsiStaticTargets(storage, "hba33", new[] { new HostInternetScsiHbaStaticTarget { address = "10.0.0.8" } });
             vim.RescanAllHba(storage);
             HostUnresolvedVmfsVolume volume = Assert.Single(vim.QueryUnresolvedVmfsVolume(storage));
             HostUnresolvedVmfsResolutionResult resolved = Assert.Single(vim.ResolveMultipleUnresolvedVmfsVolumes(storage,
@@ -52,10 +52,10 @@ namespace Tests {
         public async Task TargetsAddedAreRemovableOnce() {
             HostInternetScsiHbaSendTarget[] targets = { new HostInternetScsiHbaSendTarget { address = "10.0.0.9" } };
             Assert.Null((await Completion.Of<AsyncCompletedEventArgs>(h => vim.AddInternetScsiSendTargetsCompleted += h.Invoke,
-                s => vim.AddInternetScsiSendTargetsAsync(storage, "vmhba34", targets, s))).Error);
-            vim.RemoveInternetScsiSendTargets(storage, "vmhba34", targets);
+                s => vim.AddInternetScsiSendTargetsAsync(storage, "hba34", targets, s))).Error);
+            vim.RemoveInternetScsiSendTargets(storage, "hba34", targets);
             AsyncCompletedEventArgs again = await Completion.Of<AsyncCompletedEventArgs>(h => vim.RemoveInternetScsiSendTargetsCompleted += h.Invoke,
-                s => vim.RemoveInternetScsiSendTargetsAsync(storage, "vmhba34", targets, s));
+                s => vim.RemoveInternetScsiSendTargetsAsync(storage, "hba34", targets, s));
             Assert.Contains("10.0.0.9", Assert.IsType<SoapException>(again.Error).Message);
         }
 

@@ -18,7 +18,7 @@ namespace Tests {
 
         [Fact]
         public void CreatesANasDatastoreSearchesItAndDeletesAFile() {
-            VimHost h = new VimHost(standIn, "esx-v10a.example");
+            VimHost h = new VimHost(standIn, "host-v10a.example");
             ManagedObjectReference datastore = h.Vim.CreateNasDatastore(h.Manager("datastoreSystem"),
                 new HostNasVolumeSpec { remoteHost = "nfs1.example", remotePath = "/exports/v10", localPath = "nas-v10", accessMode = "readWrite" });
             Assert.Equal("netfs://nfs1.example/exports/v10", h.Read(datastore, "summary.url"));
@@ -42,7 +42,7 @@ namespace Tests {
 
         [Fact]
         public void CreatesAndExtendsAVmfsDatastoreFromItsOptions() {
-            VimHost h = new VimHost(standIn, "esx-v10b.example");
+            VimHost h = new VimHost(standIn, "host-v10b.example");
             ManagedObjectReference system = h.Manager("datastoreSystem");
             HostScsiDisk[] disks = h.IscsiDisks("10.0.10.1", "10.0.10.2");
             VmfsDatastoreCreateSpec create = (VmfsDatastoreCreateSpec)h.Vim.QueryVmfsDatastoreCreateOptions(system, disks[0].deviceName).Single().spec;
@@ -59,7 +59,7 @@ namespace Tests {
 
         [Fact]
         public void RefusesTakenNamesUnknownPathsAndRemovedDatastores() {
-            VimHost h = new VimHost(standIn, "esx-v10c.example");
+            VimHost h = new VimHost(standIn, "host-v10c.example");
             ManagedObjectReference system = h.Manager("datastoreSystem"), browser = (ManagedObjectReference)h.Read(h.Host, "datastoreBrowser");
             ManagedObjectReference local = h.Vim.CreateLocalDatastore(system, "local-v10", "/var/local-v10");
             Assert.Throws<SoapException>(() => h.Vim.CreateNasDatastore(system, new HostNasVolumeSpec { remoteHost = "nfs1.example", remotePath = "/exports/x", localPath = "local-v10" }));

@@ -33,10 +33,10 @@ namespace Tests {
 
         [Fact]
         public void BundlesTheLogsOfTheHostsAsked() {
-            ManagedObjectReference task = vim.AddStandaloneHost_Task(vim.CreateFolder(content.rootFolder, "v17"), new HostConnectSpec { hostName = "esx17" }, true);
+            ManagedObjectReference task = vim.AddStandaloneHost_Task(vim.CreateFolder(content.rootFolder, "v17"), new HostConnectSpec { hostName = "host17" }, true);
             ManagedObjectReference host = (ManagedObjectReference)((TaskInfo)Read(task, "info")).result;
             TaskInfo bundle = (TaskInfo)Read(vim.GenerateLogBundles_Task(content.diagnosticManager, true, new[] { host }), "info");
-            Assert.Equal("/bundles/server+esx17.tgz", bundle.result);
+            Assert.Equal("/bundles/server+host17.tgz", bundle.result);
         }
     }
 }

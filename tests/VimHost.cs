@@ -36,8 +36,8 @@ namespace Tests {
         public HostScsiDisk[] IscsiDisks(params string[] addresses) {
             ManagedObjectReference storage = Manager("storageSystem");
             Vim.UpdateSoftwareInternetScsiEnabled(storage, true);
-            Vim.AddInternetScsiStaticTargets(storage, "vmhba32", addresses.Select(a => new HostInternetScsiHbaStaticTarget { address = a, port = 3260 }).ToArray());
-            Vim.RescanHba(storage, "vmhba32");
+            Vim.AddInternetScsiStaticTargets(storage, "hba32", addresses.Select(a => new HostInternetScsiHbaStaticTarget { address = a, port = 3260 }).ToArray());
+            Vim.RescanHba(storage, "hba32");
             return ((HostStorageDeviceInfo)Read(storage, "storageDeviceInfo")).scsiLun;
         }
     }

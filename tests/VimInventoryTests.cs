@@ -47,15 +47,30 @@ namespace Tests {
             Assert.Equal(true, Read(cluster, "configuration.dasConfig.enabled"));
             Assert.Equal(true, Read(cluster, "configuration.drsConfig.enabled"));
 
-            ManagedObjectReference esx1 = Result(vim.AddHost_Task(cluster, new HostConnectSpec { hostName = "esx1.test" }, true, null));
-            ManagedObjectReference esx2 = Result(vim.AddStandaloneHost_Task(hosts, new HostConnectSpec { hostName = "10.1.1.2" }, true));
-            vim.MoveHostInto_Task(cluster, esx2, null);
-            Assert.Equal(esx2.Value, vim.FindChild(content.searchIndex, cluster, "10.1.1.2").Value);
-            Assert.Equal(esx2.Value, vim.FindByIp(content.searchIndex, dc, "10.1.1.2", false).Value);
-            Assert.Equal(esx1.Value, vim.FindByDnsName(content.searchIndex, dc, "esx1.test", false).Value);
-            Assert.Equal(esx1.Value, vim.FindByUuid(content.searchIndex, null, (string)Read(esx1, "hardware.systemInfo.uuid"), false).Value);
-            Assert.Equal("127.0.0.1", vim.QueryConnectionInfo(dc, "esx1.test", 443, "root", "pw").serverIp);
-            Assert.Null(vim.QueryConnectionInfo(dc, "esx9.test", 443, "root", "pw").serverIp);
+            ManagedObjectReference host1 = Result(vim.AddHost_Task(cluster, new HostConnectSpec { hostName = "host1.test" }, true, null));
+            ManagedObjectReference host2 = Result(vim.AddStandaloneHost_Task(hosts, new HostConnectSpec { hostName = "10.1.1.2" }, true));
+            vim.MoveHostInto_Task(cluster, host2, null);
+            Assert.Equal(host2.Value, vim.FindChild(content.searchIndex, cluster, "10.1.1.2").Value);
+            Assert.Equal(host2.Value, vim.FindByIp(content.searchIndex, dc, "10.1.1.2", false).Value);
+            Assert.Equal(host1.Value, vim.FindByDnsName(content.searchIndex, dc, "host1.test", false).Value);
+            Assert.Equal(host1.Value, vim.FindByUuid(content.searchIndex, null, (string)Read(host1, "hardware.systemInfo.uuid"), false).Value);
+            Assert.Equal("127.0.0.1", vim.QueryConnectionInfo(dc, "host1.test", 443, "root", "pw").serverIp);
+            Assert.Null(vim.QueryConnectionInfo(dc, "host9.test", 443, "root", "pw").serverIp);
+        }
+
+        [Fact]
+        public void DestroysTheNetworkOfAPortGroup() {
+            ManagedObjectReference hosts = (ManagedObjectReference)Read(vim.CreateDatacenter(content.rootFolder, "dc4"), "hostFolder");
+            ManagedObjectReference host = Result(vim.AddStandaloneHost_Task(hosts, new HostConnectSpec { hostName = "host4.test" }, true));
+            ManagedObjectReference networkSystem = (ManagedObjectReference)Read(host, "configManager.networkSystem");
+            vim.AddVirtualSwitch(networkSystem, "vSwitch4", new HostVirtualSwitchSpec { numPorts = 8 });
+            vim.AddPortGroup(networkSystem, new HostPortGroupSpec { name = "web", vswitchName = "vSwitch4" });
+            ManagedObjectReference network = ((ArrayOfManagedObjectReference)Read(host, "network")).ManagedObjectReference.Single();
+            Assert.Equal("web", Read(network, "name"));
+
+            vim.DestroyNetwork(network);
+            Assert.Null(((ArrayOfManagedObjectReference)Read(host, "network")).ManagedObjectReference);
+            Assert.Throws<SoapException>(() => vim.DestroyNetwork(network));
         }
 
         [Fact]
@@ -69,13 +84,13 @@ namespace Tests {
             Assert.Equal(800, ((ResourceConfigSpec)Read(pool, "config")).cpuAllocation.reservation);
             Assert.Equal("platinum", Read(pool, "name"));
 
-            ManagedObjectReference esx = Result(vim.AddHost_Task(cluster, new HostConnectSpec { hostName = "esx3.test" }, true, null));
+            ManagedObjectReference host = Result(vim.AddHost_Task(cluster, new HostConnectSpec { hostName = "host3.test" }, true, null));
             ManagedObjectReference vm = NewVm(vim.FindByInventoryPath(content.searchIndex, "dc3/vm"), "app03");
             vim.MoveIntoResourcePool(pool, new[] { vm });
             Assert.Equal(pool.Value, ((ManagedObjectReference)Read(vm, "resourcePool")).Value);
             ClusterHostRecommendation best = vim.RecommendHostsForVm(cluster, vm, pool).Single();
             vim.ApplyRecommendation(cluster, best.host.Value);
-            Assert.Equal(esx.Value, ((ManagedObjectReference)Read(vm, "runtime.host")).Value);
+            Assert.Equal(host.Value, ((ManagedObjectReference)Read(vm, "runtime.host")).Value);
             Assert.True(vim.RecommendHostsForVm(cluster, vm, pool).Single().rating < best.rating);
             Assert.Throws<SoapException>(() => vim.ApplyRecommendation(cluster, "host-none"));
         }

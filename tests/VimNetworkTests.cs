@@ -14,13 +14,13 @@ namespace Tests {
 
         [Fact]
         public void AddsASwitchPortGroupAndNicAndSeesThemInTheNetworkInfo() {
-            VimHost h = new VimHost(standIn, "esx-v7a.example");
+            VimHost h = new VimHost(standIn, "host-v7a.example");
             ManagedObjectReference network = h.Manager("networkSystem");
             h.Vim.AddVirtualSwitch(network, "vSwitch1", new HostVirtualSwitchSpec { numPorts = 56 });
             h.Vim.AddPortGroup(network, new HostPortGroupSpec { name = "VMotion", vlanId = 12, vswitchName = "vSwitch1" });
             string vnic = h.Vim.AddVirtualNic(network, "VMotion", new HostVirtualNicSpec { ip = new HostIpConfig { ipAddress = "10.1.1.5", subnetMask = "255.255.255.0" } });
-            h.Vim.UpdateDnsConfig(network, new HostDnsConfig { hostName = "esx-v7a", domainName = "example", address = new[] { "10.1.1.1" } });
-            h.Vim.UpdatePhysicalNicLinkSpeed(network, "vmnic0", new PhysicalNicLinkInfo { speedMb = 1000, duplex = true });
+            h.Vim.UpdateDnsConfig(network, new HostDnsConfig { hostName = "host-v7a", domainName = "example", address = new[] { "10.1.1.1" } });
+            h.Vim.UpdatePhysicalNicLinkSpeed(network, "nic0", new PhysicalNicLinkInfo { speedMb = 1000, duplex = true });
 
             HostNetworkInfo info = (HostNetworkInfo)h.Read(network, "networkInfo");
             Assert.Equal(56, info.vswitch.Single(v => v.name == "vSwitch1").numPorts);
@@ -30,7 +30,7 @@ namespace Tests {
             Assert.Equal("10.1.1.5", nic.spec.ip.ipAddress);
             Assert.Equal("10.1.1.1", info.dnsConfig.address.Single());
             Assert.Equal(1000, info.pnic.Single().linkSpeed.speedMb);
-            Assert.Equal("vmnic0", h.Vim.QueryNetworkHint(network, null).Single().device);
+            Assert.Equal("nic0", h.Vim.QueryNetworkHint(network, null).Single().device);
 
             ManagedObjectReference vmotion = h.Manager("vmotionSystem");
             h.Vim.SelectVnic(vmotion, vnic);
@@ -39,7 +39,7 @@ namespace Tests {
 
         [Fact]
         public void RefusesUnknownNamesAndRemovingWhatIsInUse() {
-            VimHost h = new VimHost(standIn, "esx-v7b.example");
+            VimHost h = new VimHost(standIn, "host-v7b.example");
             ManagedObjectReference network = h.Manager("networkSystem");
             Assert.Throws<SoapException>(() => h.Vim.RemoveVirtualSwitch(network, "vSwitch9"));
             Assert.Throws<SoapException>(() => h.Vim.AddPortGroup(network, new HostPortGroupSpec { name = "pg", vswitchName = "vSwitch9" }));
@@ -47,7 +47,7 @@ namespace Tests {
             Assert.Throws<SoapException>(() => h.Vim.AddVirtualSwitch(network, "vSwitch2", new HostVirtualSwitchSpec { numPorts = 24 }));
             h.Vim.AddPortGroup(network, new HostPortGroupSpec { name = "pg", vswitchName = "vSwitch2" });
             Assert.Throws<SoapException>(() => h.Vim.RemoveVirtualSwitch(network, "vSwitch2"));
-            Assert.Throws<SoapException>(() => h.Vim.SelectVnic(h.Manager("vmotionSystem"), "vmk7"));
+            Assert.Throws<SoapException>(() => h.Vim.SelectVnic(h.Manager("vmotionSystem"), "vnic7"));
 
             h.Vim.RemovePortGroup(network, "pg");
             h.Vim.RemoveVirtualSwitch(network, "vSwitch2");

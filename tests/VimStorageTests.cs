@@ -14,24 +14,24 @@ namespace Tests {
 
         [Fact]
         public void ConfiguresIscsiAndFindsItsDisksOnARescan() {
-            VimHost h = new VimHost(standIn, "esx-v9a.example");
+            VimHost h = new VimHost(standIn, "host-v9a.example");
             ManagedObjectReference storage = h.Manager("storageSystem");
             h.Vim.UpdateSoftwareInternetScsiEnabled(storage, true);
-            h.Vim.UpdateInternetScsiName(storage, "vmhba32", "iqn.2008-01.example:esx-v9a");
-            h.Vim.UpdateInternetScsiDiscoveryProperties(storage, "vmhba32", new HostInternetScsiHbaDiscoveryProperties { staticTargetDiscoveryEnabled = true });
-            h.Vim.AddInternetScsiSendTargets(storage, "vmhba32", new[] { new HostInternetScsiHbaSendTarget { address = "10.0.9.1", port = 3260 } });
-            h.Vim.AddInternetScsiStaticTargets(storage, "vmhba32", new[] { new HostInternetScsiHbaStaticTarget { address = "10.0.9.2", port = 3260 } });
+            h.Vim.UpdateInternetScsiName(storage, "hba32", "iqn.2008-01.example:host-v9a");
+            h.Vim.UpdateInternetScsiDiscoveryProperties(storage, "hba32", new HostInternetScsiHbaDiscoveryProperties { staticTargetDiscoveryEnabled = true });
+            h.Vim.AddInternetScsiSendTargets(storage, "hba32", new[] { new HostInternetScsiHbaSendTarget { address = "10.0.9.1", port = 3260 } });
+            h.Vim.AddInternetScsiStaticTargets(storage, "hba32", new[] { new HostInternetScsiHbaStaticTarget { address = "10.0.9.2", port = 3260 } });
             h.Vim.RescanAllHba(storage);
-            h.Vim.SetMultipathLunPolicy(storage, "vmhba32:10.0.9.2:3260", new HostMultipathInfoLogicalUnitPolicy { policy = "mru" });
-            h.Vim.DisableMultipathPath(storage, "vmhba32:10.0.9.2:3260");
+            h.Vim.SetMultipathLunPolicy(storage, "hba32:10.0.9.2:3260", new HostMultipathInfoLogicalUnitPolicy { policy = "mru" });
+            h.Vim.DisableMultipathPath(storage, "hba32:10.0.9.2:3260");
 
             HostStorageDeviceInfo info = (HostStorageDeviceInfo)h.Read(storage, "storageDeviceInfo");
             Assert.True(info.softwareInternetScsiEnabled);
             HostInternetScsiHba hba = info.hostBusAdapter.Single();
-            Assert.Equal("iqn.2008-01.example:esx-v9a", hba.iScsiName);
+            Assert.Equal("iqn.2008-01.example:host-v9a", hba.iScsiName);
             Assert.True(hba.discoveryProperties.staticTargetDiscoveryEnabled);
             Assert.Equal("10.0.9.1", hba.configuredSendTarget.Single().address);
-            Assert.Equal("/vmfs/devices/disks/vmhba32:10.0.9.2:3260", info.scsiLun.Single().deviceName);
+            Assert.Equal("/vmfs/devices/disks/hba32:10.0.9.2:3260", info.scsiLun.Single().deviceName);
             HostMultipathInfoLogicalUnit lun = info.multipathInfo.lun.Single();
             Assert.Equal("mru", lun.policy.policy);
             Assert.Equal("disabled", lun.path.Single().pathState);
@@ -39,7 +39,7 @@ namespace Tests {
 
         [Fact]
         public void PartitionsADiskAndFormatsAVmfsVolumeThatGrowsAndUpgrades() {
-            VimHost h = new VimHost(standIn, "esx-v9b.example");
+            VimHost h = new VimHost(standIn, "host-v9b.example");
             ManagedObjectReference storage = h.Manager("storageSystem");
             HostScsiDisk[] disks = h.IscsiDisks("10.0.9.3", "10.0.9.4");
             h.Vim.UpdateDiskPartitions(storage, disks[0].deviceName, new HostDiskPartitionSpec { partitionFormat = "mbr", totalSectors = 4096 });
@@ -62,7 +62,7 @@ namespace Tests {
 
         [Fact]
         public void CreatesADiagnosticPartitionOnAFreeDiskAndActivatesIt() {
-            VimHost h = new VimHost(standIn, "esx-v9c.example");
+            VimHost h = new VimHost(standIn, "host-v9c.example");
             ManagedObjectReference diagnostics = h.Manager("diagnosticSystem");
             HostScsiDisk disk = h.IscsiDisks("10.0.9.5").Single();
             Assert.Equal(disk.uuid, h.Vim.QueryPartitionCreateOptions(diagnostics, "directAttached", "singleHost").Single().disk.uuid);
@@ -77,13 +77,13 @@ namespace Tests {
 
         [Fact]
         public void RefusesUnknownAdaptersTargetsDisksAndPaths() {
-            VimHost h = new VimHost(standIn, "esx-v9d.example");
+            VimHost h = new VimHost(standIn, "host-v9d.example");
             ManagedObjectReference storage = h.Manager("storageSystem");
-            Assert.Throws<SoapException>(() => h.Vim.RescanHba(storage, "vmhba32"));
+            Assert.Throws<SoapException>(() => h.Vim.RescanHba(storage, "hba32"));
             h.Vim.UpdateSoftwareInternetScsiEnabled(storage, true);
-            Assert.Throws<SoapException>(() => h.Vim.RemoveInternetScsiStaticTargets(storage, "vmhba32", new[] { new HostInternetScsiHbaStaticTarget { address = "10.0.9.9", port = 3260 } }));
-            Assert.Throws<SoapException>(() => h.Vim.RetrieveDiskPartitionInfo(storage, new[] { "/vmfs/devices/disks/vmhba32:10.0.9.9:3260" }));
-            Assert.Throws<SoapException>(() => h.Vim.EnableMultipathPath(storage, "vmhba32:10.0.9.9:3260"));
+            Assert.Throws<SoapException>(() => h.Vim.RemoveInternetScsiStaticTargets(storage, "hba32", new[] { new HostInternetScsiHbaStaticTarget { address = "10.0.9.9", port = 3260 } }));
+            Assert.Throws<SoapException>(() => h.Vim.RetrieveDiskPartitionInfo(storage, new[] { "/vmfs/devices/disks/hba32:10.0.9.9:3260" }));
+            Assert.Throws<SoapException>(() => h.Vim.EnableMultipathPath(storage, "hba32:10.0.9.9:3260"));
         }
     }
 }
