@@ -313,7 +313,7 @@ namespace ConverterApi {
     [System.SerializableAttribute()]
     public partial class ConverterHelperVmNetworkParamsStaticNetworkParams : DynamicData {
         
-        private string hostnameField;
+        private string ipAddressField;
         
         private string subnetMaskField;
         
@@ -323,12 +323,12 @@ namespace ConverterApi {
         
         private string[] dnsSuffixesField;
         
-        public string hostname {
+        public string ipAddress {
             get {
-                return this.hostnameField;
+                return this.ipAddressField;
             }
             set {
-                this.hostnameField = value;
+                this.ipAddressField = value;
             }
         }
         
