@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 
 namespace StandIn {
-    // C8 the agent's life and C9 its work. Installing an agent on a host makes a ConverterAgent under the agent
+    // The agent's life and its work. Installing an agent on a host makes a ConverterAgent under the agent
     // manager whose reference value (and name) is that host name, e.g. { type ConverterAgent, value "src-01" };
     // it keeps "registered", "sticky" and "disposed" for the property collector.
     public partial class Converter {
@@ -86,7 +86,7 @@ namespace StandIn {
             return null;
         }
 
-        // C9: a running task of the owner (an agent, the helper, the worker) whose info names the machine that the
+        // A running task of the owner (an agent, the helper, the worker) whose info names the machine that the
         // request names as source, and as target the target VM spec's name where the call carries one, else
         // the target machine's host name.
         static string First(Call c, params string[] paths) {

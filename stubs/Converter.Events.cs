@@ -5,7 +5,7 @@ using System.Xml;
 using System.Xml.Linq;
 
 namespace StandIn {
-    // C6 events and collectors, C7 log bundles.
+    // Events and collectors, log bundles.
     public partial class Converter {
         public readonly List<XElement> Events = new List<XElement>();
         readonly Dictionary<Obj, Func<IEnumerable<XElement>>> collected = new Dictionary<Obj, Func<IEnumerable<XElement>>>();
@@ -51,7 +51,7 @@ namespace StandIn {
             return items.Skip(from).Take(to - from).Select(e => new XElement(e)).ToList();
         }
 
-        // C6: events and collectors.
+        // Events and collectors.
         public object ConverterCreateCollectorForEvents(Call c) {
             Func<XElement, bool> filter = EventFilter(c);
             return Collector(c, "ConverterEventCollector", () => Events.Where(filter));
@@ -93,7 +93,7 @@ namespace StandIn {
             return null;
         }
 
-        // C7: log bundles, text made from the info of the objects they cover and the events that concern them.
+        // Log bundles, text made from the info of the objects they cover and the events that concern them.
         XElement Bundle(string content, IEnumerable<Obj> covered, Func<XElement, bool> events) {
             string key = "bundle-" + ++bundleCount, text = string.Concat(covered.Select(o => o.Type + " " + o.Value + ": "
                 + string.Join(", ", ((XElement)o["info"]).Elements().Select(e => e.Name.LocalName + " " + e.Value)) + "\n")

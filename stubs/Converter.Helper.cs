@@ -1,5 +1,5 @@
 namespace StandIn {
-    // C10: the helper, the worker and the target VM manager. Each is one object with a fixed reference value
+    // The helper, the worker and the target VM manager. Each is one object with a fixed reference value
     // ("converterHelper", "converterWorker", "targetVMManager"), made on first use.
     public partial class Converter {
         Obj Fixed(string type, string value) {

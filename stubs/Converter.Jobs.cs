@@ -3,7 +3,7 @@ using System.Linq;
 using System.Xml.Linq;
 
 namespace StandIn {
-    // C4 conversion jobs and C5 tasks. A job, a task and a scheduled task keep their info as "info.<member>"
+    // Conversion jobs and tasks. A job, a task and a scheduled task keep their info as "info.<member>"
     // properties and, rebuilt from them after each change, as the xsi:typed "info" that the Get… calls and the
     // property collector hand out; a job also keeps its "spec" and "extraInfo" as the caller sent them.
     public partial class Converter {
@@ -103,7 +103,7 @@ namespace StandIn {
             job["info.activeTask"] = task;
         }
 
-        // C4: conversion jobs.
+        // Conversion jobs.
         public object ConverterServerConversionManagerCreateJob(Call c) {
             c.Obj();
             Obj job = Add(Job, Named(c.Str("spec/name")), ConversionManager);
@@ -231,7 +231,7 @@ namespace StandIn {
             return Read(c, false);
         }
 
-        // C5: scheduled tasks and tasks.
+        // Scheduled tasks and tasks.
         void Schedule(Obj st, Call c) {
             Set(st, "name", Named(c.Str("spec/name")));
             st["info.name"] = st.Name;

@@ -3,7 +3,7 @@ using System.Linq;
 using System.Xml.Linq;
 
 namespace StandIn {
-    // C3: inspect and validate a conversion source and target. C11: a licence server that always refuses.
+    // Inspect and validate a conversion source and target; a licence server that always refuses.
     public partial class Converter {
         // The hosts where an agent is installed.
         public readonly HashSet<string> Agents = new HashSet<string>();

@@ -23,7 +23,7 @@ namespace StandIn {
             ScheduledTaskManager = Add("ConverterScheduledTaskManager", value: "scheduledTaskManager");
         }
 
-        // C1: sign in and manage the session.
+        // Sign in and manage the session.
         public object ConverterRetrieveServiceContent(Call c) {
             c.Obj();
             return Call.Typed(c.E("returnval", c.E("propertyCollector", PropertyCollector), c.E("sessionManager", SessionManager),

@@ -3,7 +3,7 @@ using System.Linq;
 using System.Xml.Linq;
 
 namespace StandIn {
-    // V11: local users and groups (a group holds users), roles by id, and the permissions set on entities.
+    // Local users and groups (a group holds users), roles by id, and the permissions set on entities.
     public partial class Vim2 {
         class Account {
             public bool Group;

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 namespace StandIn {
-    // V13: alarms on entities; custom field definitions by key, and their values on entities, which the property
+    // Alarms on entities; custom field definitions by key, and their values on entities, which the property
     // collector reads as "customValue[key]".
     public partial class Vim2 {
         readonly Dictionary<int, string> fields = new Dictionary<int, string>();

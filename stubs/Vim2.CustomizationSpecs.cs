@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Linq;
 
 namespace StandIn {
-    // V14: the customizationSpecManager keeps spec items by the name in their info.
+    // The customizationSpecManager keeps spec items by the name in their info.
     public partial class Vim2 {
         readonly Dictionary<string, XElement> specs = new Dictionary<string, XElement>();
 

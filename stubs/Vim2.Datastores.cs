@@ -4,7 +4,7 @@ using System.Text.RegularExpressions;
 using System.Xml.Linq;
 
 namespace StandIn {
-    // V10: a host's datastores, listed on it as "datastore". A datastore keeps its files as paths under its
+    // A host's datastores, listed on it as "datastore". A datastore keeps its files as paths under its
     // root ("folder/file"); a new one holds the volume files the stand-in records for it when it is made.
     // Datastore paths read "[name] folder/file".
     public partial class Vim2 {

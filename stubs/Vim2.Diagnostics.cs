@@ -4,7 +4,7 @@ using System.Linq;
 using System.Xml.Linq;
 
 namespace StandIn {
-    // V17: the server's one log, "events", holds a line per event it logged; a bundle is a task whose result
+    // The server's one log, "events", holds a line per event it logged; a bundle is a task whose result
     // names the bundle file; options are settings kept by key.
     public partial class Vim2 {
         readonly SortedDictionary<string, XElement> options = new SortedDictionary<string, XElement>();

@@ -4,9 +4,10 @@ using System.Linq;
 using System.Xml.Linq;
 
 namespace StandIn {
-    // V6: connect, maintain, restart and tune hosts. A host's managers are made with its first task (its
+    // Connect, maintain, restart and tune hosts. A host's managers are made with its first task (its
     // adding) and stored on it under the paths a caller reads them by; a manager's parent is its host. The
-    // managers of V7-V10 keep what they configure as the XML a caller reads back (networkInfo, serviceInfo …).
+    // network, service, storage and datastore managers keep what they configure as the XML a caller reads
+    // back (networkInfo, serviceInfo …).
     public partial class Vim2 {
         static readonly Dictionary<string, string> HostManagerTypes = new Dictionary<string, string> {
             { "configManager.networkSystem", "HostNetworkSystem" }, { "configManager.vmotionSystem", "HostVMotionSystem" },

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Xml.Linq;
 
 namespace StandIn {
-    // V3: build and search the inventory.
+    // Build and search the inventory.
     public partial class Vim2 {
         // The machine each cluster last recommended hosts for: a recommendation's key is the value of the host.
         readonly Dictionary<Obj, Obj> recommended = new Dictionary<Obj, Obj>();

@@ -1,5 +1,5 @@
 namespace StandIn {
-    // V16: a licence server that always refuses: no feature is granted, no edition or source is taken, and
+    // A licence server that always refuses: no feature is granted, no edition or source is taken, and
     // nothing is available.
     public partial class Vim2 {
         // The host a call names, when it names one.

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Xml.Linq;
 
 namespace StandIn {
-    // V4: create, run, change and move virtual machines. A machine is a VirtualMachine under a folder with its
+    // Create, run, change and move virtual machines. A machine is a VirtualMachine under a folder with its
     // "runtime.powerState", the "config.…" values the calls set, and the "guest.…" values its guest reports.
     public partial class Vim2 {
         static readonly string[] Hardware = { "config.guestId", "config.hardware.numCPU", "config.hardware.memoryMB" };
@@ -270,7 +270,7 @@ namespace StandIn {
         }
     }
 
-    // V5: snapshots. A snapshot is a VirtualMachineSnapshot with the "name" and "description" given, under the
+    // Snapshots. A snapshot is a VirtualMachineSnapshot with the "name" and "description" given, under the
     // snapshot that was current when it was taken, or under its machine; the machine's "snapshot.currentSnapshot"
     // is the one last taken or reverted to. A snapshot keeps the machine's hardware and its power state (only
     // when memory is kept, else poweredOff), which a revert restores.

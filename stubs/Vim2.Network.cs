@@ -3,7 +3,7 @@ using System.Linq;
 using System.Xml.Linq;
 
 namespace StandIn {
-    // V7: a host's network system keeps its networkInfo: virtual switches, port groups, the physical NIC
+    // A host's network system keeps its networkInfo: virtual switches, port groups, the physical NIC
     // nic0, virtual NICs (vnic0 …) and service-console NICs (cnic0 …), DNS and routes. The vMotion system
     // keeps the virtual NIC selected for vMotion and its IP configuration. A port group also stands as a
     // Network object, listed on its host as "network".

@@ -3,7 +3,7 @@ using System.Linq;
 using System.Xml.Linq;
 
 namespace StandIn {
-    // V15: the performance manager keeps statistics intervals by sampling period, and has counters 1 to 4 for
+    // The performance manager keeps statistics intervals by sampling period, and has counters 1 to 4 for
     // every entity; a query answers one sample per counter asked, whose value is the counter's key.
     public partial class Vim2 {
         const int Counters = 4;

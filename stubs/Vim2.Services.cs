@@ -2,7 +2,7 @@ using System.Linq;
 using System.Xml.Linq;
 
 namespace StandIn {
-    // V8: a host comes with the services below, stopped with policy "off", and a firewall ruleset of the same
+    // A host comes with the services below, stopped with policy "off", and a firewall ruleset of the same
     // key for each, disabled, behind a default policy that blocks both ways. The SNMP agent runs once it is
     // enabled by its configuration and restarted.
     public partial class Vim2 {

@@ -4,10 +4,10 @@ using System.Linq;
 using System.Xml.Linq;
 
 namespace StandIn {
-    // V9: a host's storage system keeps its storageDeviceInfo. Enabling software iSCSI adds its adapter
+    // A host's storage system keeps its storageDeviceInfo. Enabling software iSCSI adds its adapter
     // hba32; a rescan of an adapter finds one disk on each of its static targets, named
     // "adapter:address:port" (canonical name, LUN id and path name) at /vmfs/devices/disks/ and that name.
-    // A VMFS volume formatted on disks is mounted as a datastore (V10) whose info holds it.
+    // A VMFS volume formatted on disks is mounted as a datastore whose info holds it.
     public partial class Vim2 {
         const string SoftwareIscsiAdapter = "hba32";
         const int VmfsVersion = 3;

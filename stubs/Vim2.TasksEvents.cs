@@ -4,7 +4,7 @@ using System.Linq;
 using System.Xml.Linq;
 
 namespace StandIn {
-    // V12: cancel tasks; the events the server logs; collectors that page through tasks and events; scheduled
+    // Cancel tasks; the events the server logs; collectors that page through tasks and events; scheduled
     // tasks on entities.
     public partial class Vim2 {
         class Logged {

@@ -18,7 +18,7 @@ namespace StandIn {
             foreach (string m in Managers) Add(char.ToUpperInvariant(m[0]) + m.Substring(1), value: m);
         }
 
-        // V1: sign in and manage the session.
+        // Sign in and manage the session.
         public object RetrieveServiceContent(Call c) {
             c.Obj();
             return c.E("returnval", c.E("rootFolder", RootFolder), Managers.Select(m => c.E(m, Objects[m])));

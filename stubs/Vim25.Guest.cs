@@ -5,7 +5,7 @@ using System.Text.RegularExpressions;
 using System.Xml.Linq;
 
 namespace StandIn {
-    // W3: guest operations on a small file and process list per machine (the vm reference, made on first use).
+    // Guest operations on a small file and process list per machine (the vm reference, made on first use).
     // A machine's one account is the user name and password of the first credentials that reach it; other
     // credentials answer InvalidGuestLogin. Paths are absolute with "/" between names; "/" always exists.
     public partial class Vim25 {

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Xml.Linq;
 
 namespace StandIn {
-    // W1: storage calls on a host's storage system (_this, made on first use). Each static iSCSI target on an
+    // Storage calls on a host's storage system (_this, made on first use). Each static iSCSI target on an
     // adapter presents one LUN; a rescan of the adapter finds on it an unresolved VMFS volume (a copy), whose
     // extent device path is "adapter:address:port". Resolving it mounts it, with its uuid (forceMount) or a
     // new one (resignature); unmounting a force-mounted one makes it unresolved again.

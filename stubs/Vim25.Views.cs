@@ -1,7 +1,7 @@
 using System.Linq;
 
 namespace StandIn {
-    // W2: list views, snapshots and compatibility checks; the _Task calls answer a task that has finished.
+    // List views, snapshots and compatibility checks; the _Task calls answer a task that has finished.
     public partial class Vim25 {
         public object CreateListView(Call c) {
             Ref(c["_this"]);

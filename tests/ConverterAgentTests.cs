@@ -4,7 +4,7 @@ using ConverterApi;
 using Xunit;
 
 namespace Tests {
-    // C8: deploy, register and sign in to an agent. C9: clone, convert, reconfigure and customize through it.
+    // Deploy, register and sign in to an agent; clone, convert, reconfigure and customize through it.
     public class ConverterAgentTests : IClassFixture<StandInFixture> {
         readonly ConverterService service;
         readonly ConverterServerContent content;

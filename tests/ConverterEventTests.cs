@@ -4,7 +4,7 @@ using ConverterApi;
 using Xunit;
 
 namespace Tests {
-    // C6: page through events; set up, rewind, reset and destroy collectors.
+    // Page through events; set up, rewind, reset and destroy collectors.
     public class ConverterEventTests : IClassFixture<StandInFixture> {
         readonly ConverterService service;
         readonly ConverterServiceContent content;

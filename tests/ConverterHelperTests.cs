@@ -3,7 +3,7 @@ using ConverterApi;
 using Xunit;
 
 namespace Tests {
-    // C10: run conversions through the helper, the worker and the target VM manager.
+    // Run conversions through the helper, the worker and the target VM manager.
     public class ConverterHelperTests : IClassFixture<StandInFixture> {
         readonly ConverterService service;
         readonly ConverterHelperServiceContent content;

@@ -4,7 +4,7 @@ using ConverterApi;
 using Xunit;
 
 namespace Tests {
-    // C4: create, run, change and list conversion jobs.
+    // Create, run, change and list conversion jobs.
     public class ConverterJobTests : IClassFixture<StandInFixture> {
         readonly ConverterService service;
         readonly ConverterServiceContent content;

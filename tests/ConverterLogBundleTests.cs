@@ -3,7 +3,7 @@ using ConverterApi;
 using Xunit;
 
 namespace Tests {
-    // C7: generate, fetch and delete log bundles.
+    // Generate, fetch and delete log bundles.
     public class ConverterLogBundleTests : IClassFixture<StandInFixture> {
         readonly ConverterService service;
         readonly ConverterServiceContent content;

@@ -3,7 +3,7 @@ using ConverterApi;
 using Xunit;
 
 namespace Tests {
-    // C2: read server objects through the property collector.
+    // Read server objects through the property collector.
     public class ConverterPropertyCollectorTests : IClassFixture<StandInFixture> {
         readonly ConverterService service;
         readonly ConverterServiceContent content;

@@ -3,7 +3,7 @@ using ConverterApi;
 using Xunit;
 
 namespace Tests {
-    // C3: inspect and validate a conversion source and target. C11: check licensed features, set the licence source.
+    // Inspect and validate a conversion source and target; check licensed features, set the licence source.
     public class ConverterQueryTests : IClassFixture<StandInFixture> {
         readonly ConverterService service;
         readonly ManagedObjectReference queryManager;

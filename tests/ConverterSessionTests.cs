@@ -3,7 +3,7 @@ using ConverterApi;
 using Xunit;
 
 namespace Tests {
-    // C1: sign in to a conversion server and manage the session.
+    // Sign in to a conversion server and manage the session.
     public class ConverterSessionTests : IClassFixture<StandInFixture> {
         readonly ConverterService service;
         readonly ConverterServiceContent content;

@@ -4,7 +4,7 @@ using ConverterApi;
 using Xunit;
 
 namespace Tests {
-    // C5: schedule, follow and cancel tasks.
+    // Schedule, follow and cancel tasks.
     public class ConverterTaskTests : IClassFixture<StandInFixture> {
         readonly ConverterService service;
         readonly ConverterServiceContent content;

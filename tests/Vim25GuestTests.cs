@@ -8,7 +8,7 @@ using Vim25Api;
 using Xunit;
 
 namespace Tests {
-    // W3: guest files, directories and processes of one machine, answered through their completion events.
+    // Guest files, directories and processes of one machine, answered through their completion events.
     public class Vim25GuestTests : IClassFixture<StandInFixture> {
         readonly VimService vim;
         readonly ManagedObjectReference files = new ManagedObjectReference { type = "GuestFileManager", Value = "guestOperationsFileManager" };

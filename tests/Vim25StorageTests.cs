@@ -6,7 +6,7 @@ using Vim25Api;
 using Xunit;
 
 namespace Tests {
-    // W1: storage calls on a host's storage system, answered through their completion events.
+    // Storage calls on a host's storage system, answered through their completion events.
     public class Vim25StorageTests : IClassFixture<StandInFixture> {
         readonly VimService vim;
         readonly ManagedObjectReference storage = new ManagedObjectReference { type = "HostStorageSystem", Value = "storageSystem-" + Guid.NewGuid() };

@@ -5,7 +5,7 @@ using Vim25Api;
 using Xunit;
 
 namespace Tests {
-    // W2: list views, snapshots and compatibility checks, answered through their completion events.
+    // List views, snapshots and compatibility checks, answered through their completion events.
     public class Vim25ViewTests : IClassFixture<StandInFixture> {
         readonly VimService vim;
         readonly ManagedObjectReference viewManager = new ManagedObjectReference { type = "ViewManager", Value = "ViewManager" };

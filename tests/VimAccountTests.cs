@@ -4,7 +4,7 @@ using VimApi;
 using Xunit;
 
 namespace Tests {
-    // V11: local users and groups, roles and permissions.
+    // Local users and groups, roles and permissions.
     public class VimAccountTests : VimSignedIn, IClassFixture<StandInFixture> {
         public VimAccountTests(StandInFixture standIn) : base(standIn) { }
 

@@ -4,7 +4,7 @@ using VimApi;
 using Xunit;
 
 namespace Tests {
-    // V13: alarms and custom fields.
+    // Alarms and custom fields.
     public class VimAlarmTests : VimSignedIn, IClassFixture<StandInFixture> {
         public VimAlarmTests(StandInFixture standIn) : base(standIn) { }
 

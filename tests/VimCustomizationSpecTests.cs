@@ -3,7 +3,7 @@ using VimApi;
 using Xunit;
 
 namespace Tests {
-    // V14: keep guest customization specifications.
+    // Keep guest customization specifications.
     public class VimCustomizationSpecTests : InventoryCaller, IClassFixture<StandInFixture> {
         readonly ManagedObjectReference specs;
 

@@ -4,7 +4,7 @@ using VimApi;
 using Xunit;
 
 namespace Tests {
-    // V10: create and manage datastores, search them and delete files.
+    // Create and manage datastores, search them and delete files.
     public class VimDatastoreTests : IClassFixture<StandInFixture> {
         readonly StandInFixture standIn;
 

@@ -4,7 +4,7 @@ using VimApi;
 using Xunit;
 
 namespace Tests {
-    // V17: diagnostics, log bundles and advanced options.
+    // Diagnostics, log bundles and advanced options.
     public class VimDiagnosticsTests : VimSignedIn, IClassFixture<StandInFixture> {
         public VimDiagnosticsTests(StandInFixture standIn) : base(standIn) { }
 

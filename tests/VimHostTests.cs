@@ -4,7 +4,7 @@ using VimApi;
 using Xunit;
 
 namespace Tests {
-    // V6: connect, maintain, restart and tune hosts.
+    // Connect, maintain, restart and tune hosts.
     public class VimHostTests : IClassFixture<StandInFixture> {
         readonly StandInFixture standIn;
 

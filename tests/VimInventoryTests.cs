@@ -17,7 +17,7 @@ namespace Tests {
         }
     }
 
-    // V3: build and search the inventory.
+    // Build and search the inventory.
     public class VimInventoryTests : InventoryCaller, IClassFixture<StandInFixture> {
         public VimInventoryTests(StandInFixture standIn) : base(standIn) { }
 

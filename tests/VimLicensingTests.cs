@@ -3,7 +3,7 @@ using VimApi;
 using Xunit;
 
 namespace Tests {
-    // V16: a licence server that always refuses.
+    // A licence server that always refuses.
     public class VimLicensingTests : VimSignedIn, IClassFixture<StandInFixture> {
         public VimLicensingTests(StandInFixture standIn) : base(standIn) { }
 

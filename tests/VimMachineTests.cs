@@ -4,7 +4,7 @@ using VimApi;
 using Xunit;
 
 namespace Tests {
-    // V4: create, run, change and move virtual machines.
+    // Create, run, change and move virtual machines.
     public class VimMachineTests : InventoryCaller, IClassFixture<StandInFixture> {
         readonly ManagedObjectReference serviceInstance = new ManagedObjectReference { type = "ServiceInstance", Value = "ServiceInstance" };
 

@@ -4,7 +4,7 @@ using VimApi;
 using Xunit;
 
 namespace Tests {
-    // V7: configure host networking.
+    // Configure host networking.
     public class VimNetworkTests : IClassFixture<StandInFixture> {
         readonly StandInFixture standIn;
 

@@ -4,7 +4,7 @@ using VimApi;
 using Xunit;
 
 namespace Tests {
-    // V15: performance counters and statistics intervals.
+    // Performance counters and statistics intervals.
     public class VimPerfTests : VimSignedIn, IClassFixture<StandInFixture> {
         public VimPerfTests(StandInFixture standIn) : base(standIn) { }
 

@@ -4,7 +4,7 @@ using VimApi;
 using Xunit;
 
 namespace Tests {
-    // V2: read inventory objects through the property collector.
+    // Read inventory objects through the property collector.
     public class VimPropertyCollectorTests : VimSignedIn, IClassFixture<StandInFixture> {
         public VimPropertyCollectorTests(StandInFixture standIn) : base(standIn) { }
 

@@ -4,7 +4,7 @@ using VimApi;
 using Xunit;
 
 namespace Tests {
-    // V8: run host services, firewall rulesets and the SNMP agent.
+    // Run host services, firewall rulesets and the SNMP agent.
     public class VimServiceSystemTests : IClassFixture<StandInFixture> {
         readonly StandInFixture standIn;
 

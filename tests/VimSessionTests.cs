@@ -4,7 +4,7 @@ using VimApi;
 using Xunit;
 
 namespace Tests {
-    // V1: sign in to a Vim server and manage the session.
+    // Sign in to a Vim server and manage the session.
     public class VimSessionTests : IClassFixture<StandInFixture> {
         readonly VimService vim;
         readonly ServiceContent content;

@@ -3,7 +3,7 @@ using VimApi;
 using Xunit;
 
 namespace Tests {
-    // V5: take, revert, rename and remove snapshots.
+    // Take, revert, rename and remove snapshots.
     public class VimSnapshotTests : InventoryCaller, IClassFixture<StandInFixture> {
         readonly ManagedObjectReference folder;
 

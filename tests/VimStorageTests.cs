@@ -4,7 +4,7 @@ using VimApi;
 using Xunit;
 
 namespace Tests {
-    // V9: configure host storage: iSCSI, multipathing, partitions, VMFS and diagnostic partitions.
+    // Configure host storage: iSCSI, multipathing, partitions, VMFS and diagnostic partitions.
     public class VimStorageTests : IClassFixture<StandInFixture> {
         readonly StandInFixture standIn;
 

@@ -5,7 +5,7 @@ using VimApi;
 using Xunit;
 
 namespace Tests {
-    // V12: follow and cancel tasks, read and log events, schedule tasks.
+    // Follow and cancel tasks, read and log events, schedule tasks.
     public class VimTaskEventTests : VimSignedIn, IClassFixture<StandInFixture> {
         public VimTaskEventTests(StandInFixture standIn) : base(standIn) { }
 
