@@ -9,7 +9,7 @@ using System.Web.Services.Protocols;
 using Xunit;
 
 namespace Tests {
-    // X1: every operation in each of its forms.
+    // Every operation in each of its forms.
     public class CallFormTests : IClassFixture<StandInFixture> {
         readonly StandInFixture standIn;
 

@@ -24,7 +24,7 @@ namespace Tests {
             Assert.False(carol.group);
             Assert.Equal("ops", vim.RetrieveUserGroups(content.userDirectory, null, "", null, "carol", false, false, true).Single().principal);
 
-            ManagedObjectReference folder = vim.CreateFolder(content.rootFolder, "v11");
+            ManagedObjectReference folder = vim.CreateFolder(content.rootFolder, "accounts-folder");
             int role = Role("operator", "carol", false, folder);
             Permission p = vim.RetrieveEntityPermissions(content.authorizationManager, folder, false).Single();
             Assert.Equal(new object[] { folder.Value, "carol", role }, new object[] { p.entity.Value, p.principal, p.roleId });

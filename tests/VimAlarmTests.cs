@@ -10,7 +10,7 @@ namespace Tests {
 
         [Fact]
         public void SetsACustomFieldsValueOnAnEntity() {
-            ManagedObjectReference folder = vim.CreateFolder(content.rootFolder, "v13");
+            ManagedObjectReference folder = vim.CreateFolder(content.rootFolder, "alarms-folder");
             CustomFieldDef owner = vim.AddCustomFieldDef(content.customFieldsManager, "owner");
             Assert.Equal("owner", owner.name);
             vim.SetField(content.customFieldsManager, folder, owner.key, "carol");
@@ -26,7 +26,7 @@ namespace Tests {
 
         [Fact]
         public void AlarmsAreKeptPerEntityAndEnabledOnesHoldBelowIt() {
-            ManagedObjectReference top = vim.CreateFolder(content.rootFolder, "v13a"), below = vim.CreateFolder(top, "v13b");
+            ManagedObjectReference top = vim.CreateFolder(content.rootFolder, "alarms-folder-a"), below = vim.CreateFolder(top, "alarms-folder-b");
             ManagedObjectReference alarm = vim.CreateAlarm(content.alarmManager, top, new AlarmSpec { name = "cpu high", enabled = true });
             Assert.Equal(alarm.Value, vim.GetAlarm(content.alarmManager, top).Single().Value);
             Assert.Null(vim.GetAlarm(content.alarmManager, below));

@@ -18,37 +18,37 @@ namespace Tests {
 
         [Fact]
         public void CreatesANasDatastoreSearchesItAndDeletesAFile() {
-            VimHost h = new VimHost(standIn, "host-v10a.example");
+            VimHost h = new VimHost(standIn, "host-ds-a.example");
             ManagedObjectReference datastore = h.Vim.CreateNasDatastore(h.Manager("datastoreSystem"),
-                new HostNasVolumeSpec { remoteHost = "nfs1.example", remotePath = "/exports/v10", localPath = "nas-v10", accessMode = "readWrite" });
-            Assert.Equal("netfs://nfs1.example/exports/v10", h.Read(datastore, "summary.url"));
+                new HostNasVolumeSpec { remoteHost = "nfs1.example", remotePath = "/exports/ds", localPath = "nas-ds", accessMode = "readWrite" });
+            Assert.Equal("netfs://nfs1.example/exports/ds", h.Read(datastore, "summary.url"));
             Assert.Equal(datastore.Value, ((ArrayOfManagedObjectReference)h.Read(h.Host, "datastore")).ManagedObjectReference.Single().Value);
 
             ManagedObjectReference browser = (ManagedObjectReference)h.Read(datastore, "browser");
             HostDatastoreBrowserSearchSpec spec = new HostDatastoreBrowserSearchSpec { matchPattern = new[] { "*.sf" } };
-            object result = h.Result(h.Vim.SearchDatastore_Task(browser, "[nas-v10]", spec));
+            object result = h.Result(h.Vim.SearchDatastore_Task(browser, "[nas-ds]", spec));
             Assert.Equal(datastore.Value, ((HostDatastoreBrowserSearchResults)result).datastore.Value);
             string file = Files(result).First();
-            h.Vim.DeleteFile(browser, "[nas-v10] " + file);
-            HostDatastoreBrowserSearchResults[] all = ((ArrayOfHostDatastoreBrowserSearchResults)h.Result(h.Vim.SearchDatastoreSubFolders_Task(browser, "[nas-v10]", spec))).HostDatastoreBrowserSearchResults;
+            h.Vim.DeleteFile(browser, "[nas-ds] " + file);
+            HostDatastoreBrowserSearchResults[] all = ((ArrayOfHostDatastoreBrowserSearchResults)h.Result(h.Vim.SearchDatastoreSubFolders_Task(browser, "[nas-ds]", spec))).HostDatastoreBrowserSearchResults;
             Assert.Equal(Files(result).Length - 1, Files(all.Single()).Length);
             Assert.DoesNotContain(file, Files(all.Single()));
 
-            h.Vim.RenameDatastore(datastore, "nas-v10-renamed");
-            Assert.Equal("nas-v10-renamed", h.Read(datastore, "name"));
+            h.Vim.RenameDatastore(datastore, "nas-ds-renamed");
+            Assert.Equal("nas-ds-renamed", h.Read(datastore, "name"));
             h.Vim.DestroyDatastore(datastore);
             Assert.Null(((ArrayOfManagedObjectReference)h.Read(h.Host, "datastore")).ManagedObjectReference);
         }
 
         [Fact]
         public void CreatesAndExtendsAVmfsDatastoreFromItsOptions() {
-            VimHost h = new VimHost(standIn, "host-v10b.example");
+            VimHost h = new VimHost(standIn, "host-ds-b.example");
             ManagedObjectReference system = h.Manager("datastoreSystem");
             HostScsiDisk[] disks = h.IscsiDisks("10.0.10.1", "10.0.10.2");
             VmfsDatastoreCreateSpec create = (VmfsDatastoreCreateSpec)h.Vim.QueryVmfsDatastoreCreateOptions(system, disks[0].deviceName).Single().spec;
-            create.vmfs.volumeName = "vmfs-v10";
+            create.vmfs.volumeName = "vmfs-ds";
             ManagedObjectReference datastore = h.Vim.CreateVmfsDatastore(system, create);
-            Assert.Equal("vmfs-v10", h.Read(datastore, "name"));
+            Assert.Equal("vmfs-ds", h.Read(datastore, "name"));
             Assert.Equal(disks[1].uuid, h.Vim.QueryAvailableDisksForVmfs(system, null).Single().uuid);
 
             VmfsDatastoreExtendSpec extend = (VmfsDatastoreExtendSpec)h.Vim.QueryVmfsDatastoreExtendOptions(system, datastore, disks[1].deviceName).Single().spec;
@@ -59,15 +59,15 @@ namespace Tests {
 
         [Fact]
         public void RefusesTakenNamesUnknownPathsAndRemovedDatastores() {
-            VimHost h = new VimHost(standIn, "host-v10c.example");
+            VimHost h = new VimHost(standIn, "host-ds-c.example");
             ManagedObjectReference system = h.Manager("datastoreSystem"), browser = (ManagedObjectReference)h.Read(h.Host, "datastoreBrowser");
-            ManagedObjectReference local = h.Vim.CreateLocalDatastore(system, "local-v10", "/var/local-v10");
-            Assert.Throws<SoapException>(() => h.Vim.CreateNasDatastore(system, new HostNasVolumeSpec { remoteHost = "nfs1.example", remotePath = "/exports/x", localPath = "local-v10" }));
-            Assert.Throws<SoapException>(() => h.Vim.SearchDatastore_Task(browser, "[local-v10] no-such-folder", null));
-            Assert.Throws<SoapException>(() => h.Vim.DeleteFile(browser, "[local-v10] no-such-file"));
+            ManagedObjectReference local = h.Vim.CreateLocalDatastore(system, "local-ds", "/var/local-ds");
+            Assert.Throws<SoapException>(() => h.Vim.CreateNasDatastore(system, new HostNasVolumeSpec { remoteHost = "nfs1.example", remotePath = "/exports/x", localPath = "local-ds" }));
+            Assert.Throws<SoapException>(() => h.Vim.SearchDatastore_Task(browser, "[local-ds] no-such-folder", null));
+            Assert.Throws<SoapException>(() => h.Vim.DeleteFile(browser, "[local-ds] no-such-file"));
             h.Vim.RemoveDatastore(system, local);
-            Assert.Throws<SoapException>(() => h.Vim.SearchDatastore_Task(browser, "[local-v10]", null));
-            Assert.Throws<SoapException>(() => h.Vim.RenameDatastore(local, "local-v10b"));
+            Assert.Throws<SoapException>(() => h.Vim.SearchDatastore_Task(browser, "[local-ds]", null));
+            Assert.Throws<SoapException>(() => h.Vim.RenameDatastore(local, "local-ds-b"));
         }
     }
 }

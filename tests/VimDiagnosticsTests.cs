@@ -10,12 +10,12 @@ namespace Tests {
 
         [Fact]
         public void ChangesAnOptionAndReadsItBack() {
-            vim.UpdateOptions(content.setting, new[] { new OptionValue { key = "Config.v17.mode", value = "fast" }, new OptionValue { key = "Config.v17.retries", value = 3 } });
-            vim.UpdateOptions(content.setting, new[] { new OptionValue { key = "Config.v17.mode", value = "safe" } });
-            OptionValue[] options = vim.QueryOptions(content.setting, "Config.v17.");
-            Assert.Equal(new[] { "Config.v17.mode", "Config.v17.retries" }, options.Select(o => o.key));
+            vim.UpdateOptions(content.setting, new[] { new OptionValue { key = "Config.diag.mode", value = "fast" }, new OptionValue { key = "Config.diag.retries", value = 3 } });
+            vim.UpdateOptions(content.setting, new[] { new OptionValue { key = "Config.diag.mode", value = "safe" } });
+            OptionValue[] options = vim.QueryOptions(content.setting, "Config.diag.");
+            Assert.Equal(new[] { "Config.diag.mode", "Config.diag.retries" }, options.Select(o => o.key));
             Assert.Equal(new object[] { "safe", 3 }, options.Select(o => o.value));
-            Assert.Throws<SoapException>(() => vim.QueryOptions(content.setting, "Config.v18."));
+            Assert.Throws<SoapException>(() => vim.QueryOptions(content.setting, "Config.none."));
             Assert.Throws<SoapException>(() => vim.UpdateOptions(content.setting, new[] { new OptionValue { value = "x" } }));
         }
 
@@ -33,7 +33,7 @@ namespace Tests {
 
         [Fact]
         public void BundlesTheLogsOfTheHostsAsked() {
-            ManagedObjectReference task = vim.AddStandaloneHost_Task(vim.CreateFolder(content.rootFolder, "v17"), new HostConnectSpec { hostName = "host17" }, true);
+            ManagedObjectReference task = vim.AddStandaloneHost_Task(vim.CreateFolder(content.rootFolder, "diagnostics-folder"), new HostConnectSpec { hostName = "host17" }, true);
             ManagedObjectReference host = (ManagedObjectReference)((TaskInfo)Read(task, "info")).result;
             TaskInfo bundle = (TaskInfo)Read(vim.GenerateLogBundles_Task(content.diagnosticManager, true, new[] { host }), "info");
             Assert.Equal("/bundles/server+host17.tgz", bundle.result);

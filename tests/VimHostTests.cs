@@ -14,7 +14,7 @@ namespace Tests {
 
         [Fact]
         public void PutsAHostIntoMaintenanceModeRebootsAndReconnectsIt() {
-            VimHost h = new VimHost(standIn, "host-v6a.example");
+            VimHost h = new VimHost(standIn, "host-mgmt-a.example");
             ManagedObjectReference task = h.Vim.EnterMaintenanceMode_Task(h.Host, 60);
             Assert.Equal(TaskInfoState.success, ((TaskInfo)h.Read(task, "info")).state);
             Assert.Equal(true, h.Read(h.Host, "runtime.inMaintenanceMode"));
@@ -27,13 +27,13 @@ namespace Tests {
             Assert.Equal("disconnected", h.Read(h.Host, "runtime.connectionState"));
             h.Vim.ReconnectHost_Task(h.Host, null);
             Assert.Equal("connected", h.Read(h.Host, "runtime.connectionState"));
-            Assert.Equal("host-v6a.example", h.Vim.QueryHostConnectionInfo(h.Host).serverIp);
+            Assert.Equal("host-mgmt-a.example", h.Vim.QueryHostConnectionInfo(h.Host).serverIp);
             Assert.Equal(2 * 1048576L + (1L << 30) / 100 + 4096 * 1024L, h.Vim.QueryMemoryOverhead(h.Host, 1L << 30, 4096, true, 2));
         }
 
         [Fact]
         public void KeepsTheTuningItIsGiven() {
-            VimHost h = new VimHost(standIn, "host-v6b.example");
+            VimHost h = new VimHost(standIn, "host-mgmt-b.example");
             h.Vim.UpdateSystemResources(h.Host, new HostSystemResourceInfo { key = "host/system/kernel",
                 config = new ResourceConfigSpec { memoryAllocation = new ResourceAllocationInfo { reservation = 512, limit = 1024 } } });
             Assert.Equal(512, ((HostSystemResourceInfo)h.Read(h.Host, "systemResources")).config.memoryAllocation.reservation);
@@ -46,7 +46,7 @@ namespace Tests {
 
         [Fact]
         public void RefusesRestartsOutsideMaintenanceModeAndCallsOnADisconnectedHost() {
-            VimHost h = new VimHost(standIn, "host-v6c.example");
+            VimHost h = new VimHost(standIn, "host-mgmt-c.example");
             Assert.Throws<SoapException>(() => h.Vim.RebootHost_Task(h.Host, false));
             Assert.Throws<SoapException>(() => h.Vim.ExitMaintenanceMode_Task(h.Host, 60));
             h.Vim.ShutdownHost_Task(h.Host, true);

@@ -14,12 +14,12 @@ namespace Tests {
 
         [Fact]
         public void AddsASwitchPortGroupAndNicAndSeesThemInTheNetworkInfo() {
-            VimHost h = new VimHost(standIn, "host-v7a.example");
+            VimHost h = new VimHost(standIn, "host-net-a.example");
             ManagedObjectReference network = h.Manager("networkSystem");
             h.Vim.AddVirtualSwitch(network, "vSwitch1", new HostVirtualSwitchSpec { numPorts = 56 });
             h.Vim.AddPortGroup(network, new HostPortGroupSpec { name = "VMotion", vlanId = 12, vswitchName = "vSwitch1" });
             string vnic = h.Vim.AddVirtualNic(network, "VMotion", new HostVirtualNicSpec { ip = new HostIpConfig { ipAddress = "10.1.1.5", subnetMask = "255.255.255.0" } });
-            h.Vim.UpdateDnsConfig(network, new HostDnsConfig { hostName = "host-v7a", domainName = "example", address = new[] { "10.1.1.1" } });
+            h.Vim.UpdateDnsConfig(network, new HostDnsConfig { hostName = "host-net-a", domainName = "example", address = new[] { "10.1.1.1" } });
             h.Vim.UpdatePhysicalNicLinkSpeed(network, "nic0", new PhysicalNicLinkInfo { speedMb = 1000, duplex = true });
 
             HostNetworkInfo info = (HostNetworkInfo)h.Read(network, "networkInfo");
@@ -39,7 +39,7 @@ namespace Tests {
 
         [Fact]
         public void RefusesUnknownNamesAndRemovingWhatIsInUse() {
-            VimHost h = new VimHost(standIn, "host-v7b.example");
+            VimHost h = new VimHost(standIn, "host-net-b.example");
             ManagedObjectReference network = h.Manager("networkSystem");
             Assert.Throws<SoapException>(() => h.Vim.RemoveVirtualSwitch(network, "vSwitch9"));
             Assert.Throws<SoapException>(() => h.Vim.AddPortGroup(network, new HostPortGroupSpec { name = "pg", vswitchName = "vSwitch9" }));

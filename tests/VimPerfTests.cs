@@ -10,7 +10,7 @@ namespace Tests {
 
         [Fact]
         public void ReadsTheCountersItAsksFor() {
-            ManagedObjectReference dc = vim.CreateDatacenter(content.rootFolder, "v15");
+            ManagedObjectReference dc = vim.CreateDatacenter(content.rootFolder, "perf-dc");
             Assert.Equal(new[] { 2, 3 }, vim.QueryPerfCounter(content.perfManager, new[] { 2, 3 }).Select(i => i.key));
             PerfEntityMetricBase metric = vim.QueryPerf(content.perfManager, new[] { new PerfQuerySpec { entity = dc, metricId = new[] { new PerfMetricId { counterId = 3, instance = "" } } } }).Single();
             Assert.Equal(dc.Value, metric.entity.Value);

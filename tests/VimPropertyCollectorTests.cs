@@ -16,7 +16,7 @@ namespace Tests {
 
         [Fact]
         public void ReadsTheRootFolderNameAndChildren() {
-            ManagedObjectReference dc = vim.CreateDatacenter(content.rootFolder, "dc-v2");
+            ManagedObjectReference dc = vim.CreateDatacenter(content.rootFolder, "dc-collector");
             ObjectContent root = vim.RetrieveProperties(content.propertyCollector, new[] { Spec(content.rootFolder, "name", "childEntity") }).Single();
             Assert.Equal("Datacenters", root.propSet.Single(p => p.name == "name").val);
             ManagedObjectReference[] children = ((ArrayOfManagedObjectReference)root.propSet.Single(p => p.name == "childEntity").val).ManagedObjectReference;

@@ -14,7 +14,7 @@ namespace Tests {
 
         [Fact]
         public void StartsAServiceOpensItsRulesetAndRunsTheSnmpAgent() {
-            VimHost h = new VimHost(standIn, "host-v8a.example");
+            VimHost h = new VimHost(standIn, "host-svc-a.example");
             ManagedObjectReference services = h.Manager("serviceSystem"), firewall = h.Manager("firewallSystem"), snmp = h.Manager("snmpSystem");
             string key = ((HostServiceInfo)h.Read(services, "serviceInfo")).service.First().key;
             h.Vim.StartService(services, key);
@@ -39,7 +39,7 @@ namespace Tests {
 
         [Fact]
         public void RefusesUnknownServicesPoliciesAndADisabledAgent() {
-            VimHost h = new VimHost(standIn, "host-v8b.example");
+            VimHost h = new VimHost(standIn, "host-svc-b.example");
             ManagedObjectReference services = h.Manager("serviceSystem");
             string key = ((HostServiceInfo)h.Read(services, "serviceInfo")).service.First().key;
             Assert.Throws<SoapException>(() => h.Vim.UpdateServicePolicy(services, key, "sometimes"));

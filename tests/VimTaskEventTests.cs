@@ -15,7 +15,7 @@ namespace Tests {
 
         [Fact]
         public void PagesThroughTheTasksItsCallsMadeAndCancelsOne() {
-            ManagedObjectReference folder = vim.CreateFolder(content.rootFolder, "v12");
+            ManagedObjectReference folder = vim.CreateFolder(content.rootFolder, "tasks-folder");
             string[] made = new[] { "h1", "h2", "h3" }.Select(h => AddHost(folder, h).Value).ToArray();
             ManagedObjectReference collector = vim.CreateCollectorForTasks(content.taskManager, new TaskFilterSpec());
             List<string> read = new List<string>();
@@ -42,7 +42,7 @@ namespace Tests {
 
         [Fact]
         public void CollectorRewindsResetsToItsLatestPageAndIsGoneOnceDestroyed() {
-            ManagedObjectReference folder = vim.CreateFolder(content.rootFolder, "v12b");
+            ManagedObjectReference folder = vim.CreateFolder(content.rootFolder, "tasks-folder-b");
             AddHost(folder, "h4");
             string last = AddHost(folder, "h5").Value;
             ManagedObjectReference collector = vim.CreateCollectorForTasks(content.taskManager, null);
@@ -59,7 +59,7 @@ namespace Tests {
 
         [Fact]
         public void ScheduledTasksAreKeptPerEntityAndRun() {
-            ManagedObjectReference folder = vim.CreateFolder(content.rootFolder, "v12c");
+            ManagedObjectReference folder = vim.CreateFolder(content.rootFolder, "tasks-folder-c");
             ManagedObjectReference nightly = vim.CreateScheduledTask(content.scheduledTaskManager, folder, new ScheduledTaskSpec { name = "nightly", enabled = true });
             Assert.Equal(nightly.Value, vim.RetrieveEntityScheduledTask(content.scheduledTaskManager, folder).Single().Value);
             Assert.Null(vim.RetrieveEntityScheduledTask(content.scheduledTaskManager, content.rootFolder));
@@ -69,7 +69,7 @@ namespace Tests {
 
             vim.RunScheduledTask(nightly);
             ManagedObjectReference tasks = vim.CreateCollectorForTasks(content.taskManager, null);
-            Assert.Equal("v12c", vim.ReadNextTasks(tasks, 1000).Last().entityName);
+            Assert.Equal("tasks-folder-c", vim.ReadNextTasks(tasks, 1000).Last().entityName);
             vim.RemoveScheduledTask(nightly);
             Assert.Null(vim.RetrieveEntityScheduledTask(content.scheduledTaskManager, folder));
         }
