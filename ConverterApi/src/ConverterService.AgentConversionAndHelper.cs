@@ -32,7 +32,7 @@ namespace ConverterApi {
         
         /// <summary>
         /// Runs once the call finishes, posted to the SynchronizationContext that was current when
-        /// the Async method was called. With bb null nothing is raised, so the result and any Error
+        /// the Async method was called. With ConverterAgentReconfig_TaskCompleted null nothing is raised, so the result and any Error
         /// are dropped without trace.
         /// </summary>
         private void OnConverterAgentReconfig_TaskOperationCompleted(object arg) {
